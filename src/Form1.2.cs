@@ -6,8 +6,6 @@ using System.Linq;
 using System.IO;
 using System.Windows.Forms;
 using System.Diagnostics;
-using SlimDX.Multimedia;
-using SlimDX.DirectSound;
 
 namespace WindowsFormsApp1
 {

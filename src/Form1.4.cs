@@ -1882,7 +1882,7 @@ namespace WindowsFormsApp1
             pt.Y = 300;
 
             // Shows the menu at client point (40, 300), converted to screen coordinates.
-            ClientToScreen(Handle, ref pt);
+            pt = PointToScreen(pt);
 
             contextMenuStripVideoTarget.Show(pt);
             

@@ -1,12 +1,8 @@
 using System;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using ImageListView;
 using SlimDX.Direct3D9;
-using SlimDX.Direct3D11;
 using SlimDX;
-using Buffer = SlimDX.Direct3D11.Buffer;
-using Device = SlimDX.Direct3D11.Device;
 using System.Security.Permissions;
 using System.Reflection.Emit;
 

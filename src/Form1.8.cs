@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using SlimDX;
-using SlimDX.Multimedia;
 
 namespace WindowsFormsApp1
 {

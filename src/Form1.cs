@@ -172,21 +172,6 @@ namespace WindowsFormsApp1
         private string sRipDVDError4;
         private string sRipDVDError5;
 
-        private VideoFormat m_video_format;
-        private VideoResolution m_video_resolution;
-        private VideoBitRate m_video_bitrate;
-
-        private VideoEncoder m_video_encoder;
-        private VideoFrameRate m_video_framerate;
-        private VideoAspectRatio m_video_aspectratio;
-        private VideoNorm m_video_norm;
-        private VideoQuality m_video_quality;
-
-        private AudioChannel m_audio_channels;
-        private AudioBitrate m_audio_bitrate;
-        private AudioEncoder m_audio_encoder;
-        private AudioSamplerate m_audio_samplerate;
-        private AudioVolume m_audio_volume;
         private bool bForcedComboSubtitleChange;
 
         public bool bShowedHelp;
@@ -287,33 +272,20 @@ namespace WindowsFormsApp1
         private FolderBrowserDialog folderBrowserDialog1;
         private TabControl tabControl1;
         private TabPage tabPage1;
-        private ComboBox comboBoxVideoOutputFotmat;
         private Label label3;
         private TabPage tabPage2;
-        private ComboBox comboBoxVideoQuality;
         private Label label10;
-        private ComboBox comboBoxVideoNorm;
         private Label label7;
-        private ComboBox comboBoxVideoAspectRatio;
         private Label label8;
-        private ComboBox comboBoxVideoFrameRate;
         private Label label9;
-        private ComboBox comboBoxVideoEncoder;
         private Label label6;
-        private ComboBox comboBoxVideoBitrate;
         private Label label5;
-        private ComboBox comboBoxVideoResolution;
         private Label label4;
         private TabPage tabPage3;
-        private ComboBox comboBoxAudioVolume;
         private Label label11;
-        private ComboBox comboBoxAudioSampleRate;
         private Label label12;
-        private ComboBox comboBoxAudioBitRate;
         private Label label13;
-        private ComboBox comboBoxAudioEncoder;
         private Label label14;
-        private ComboBox comboBoxAudioChannels;
         private Label label15;
         private Label label16;
         private TextBox textBoxOutputFolder;
@@ -510,5 +482,175 @@ namespace WindowsFormsApp1
         private System.Windows.Forms.Timer timerCheckFfmpegRunning;
         private System.Windows.Forms.Timer timerTurnOffSubTitleFlag;
         private Label label18;
+
+        #region Types
+
+        /// <summary>
+        /// One title of the DVD: its chapter VOBs and the audio and subtitle streams its IFO lists.
+        /// </summary>
+        public class DVDSegment
+        {
+            public int u_Index;
+            public string s_Name;
+            public LinkedList<DVDVOB> arrayVOB;
+            public LinkedList<AudioStream> arrayAudioStream;
+            public LinkedList<SubtitleStream> arraySubtitleStream;
+        }
+
+        /// <summary>
+        /// One chapter file, with the audio and subtitle choice made for it in the two combos.
+        /// </summary>
+        public class DVDVOB
+        {
+            public string sPath;
+            public string sFilenameAlone;
+            public string sCaption;
+            public string sNameOfDestFile;
+            public string sDuration;
+            public int i_Duration_In_Seconds;
+            public string sThumbnail;
+            public Bitmap imgThumbnail;
+            public int i_AudioStream;
+            public int i_SubtitleStream;
+        }
+
+        public class AudioStream
+        {
+            public int Audio_Mode;
+            public int ID;
+            public int SubID;
+            public string Frequenz;
+            public string Language;
+            public string Caption;
+        }
+
+        public class SubtitleStream
+        {
+            public int ID;
+            public int SubID;
+            public string Language;
+            public string Caption;
+        }
+
+        public class Language
+        {
+            public string sID;
+            public string sName;
+        }
+
+        public enum PlayingStatus
+        {
+            pyIdle,
+            pyPlaying,
+            pyPaused
+        }
+
+        // Each enum follows the item order of its combo box, index 0 first.
+        public enum VideoFormat
+        {
+            vfAVI,
+            vfMPG,
+            vfMP4,
+            vfWMV,
+            vfMKV,
+            vfMOV,
+            vfFLV,
+            vfOGG,
+            vfMP3,
+            vfM4A,
+            vfCAF,
+            vfAIF,
+            vfFLAC,
+            vfWAV,
+            vfAAC
+        }
+
+        public enum VideoResolution
+        {
+            vr320x240 = 1,
+            vr640x350,
+            vr640x480,
+            vr720x576,
+            vr852x480,
+            vr1280x720,
+            vr1920x1080
+        }
+
+        public enum VideoBitRate
+        {
+            vbrKeepOriginal
+        }
+
+        public enum VideoEncoder
+        {
+            veAuto,
+            veDivX,
+            veXviD,
+            veH264,
+            veMPEG4,
+            veH263,
+            veSorensonH263
+        }
+
+        public enum VideoFrameRate
+        {
+            vfrKeepOriginal
+        }
+
+        public enum VideoAspectRatio
+        {
+            varAuto,
+            var4x3,
+            var16x9
+        }
+
+        public enum VideoNorm
+        {
+            vnAuto,
+            vnPAL,
+            vnNTSC
+        }
+
+        public enum VideoQuality
+        {
+            vqAuto,
+            vqFast,
+            vqMedium,
+            vqSlow
+        }
+
+        public enum AudioChannel
+        {
+            acKeepOriginal,
+            acMono,
+            acStereo,
+            ac5x1
+        }
+
+        public enum AudioBitrate
+        {
+            abrAuto
+        }
+
+        public enum AudioEncoder
+        {
+            aeAuto,
+            aeAAC,
+            aeAC3,
+            aeFLAC,
+            aeMP3
+        }
+
+        public enum AudioSamplerate
+        {
+            asrKeepOriginal
+        }
+
+        public enum AudioVolume
+        {
+            avKeepOriginal
+        }
+
+        #endregion
     }
 }

@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace WindowsFormsApp1
+{
+    public partial class FormAbout : Form
+    {
+    }
+}
