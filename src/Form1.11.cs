@@ -166,12 +166,13 @@ namespace WindowsFormsApp1
         /// <summary>
         /// Polls every process on the machine for one named "ffmpeg", so any such process keeps the
         /// rip counted as running, not only the one this form started. ProcessName carries no
-        /// ".exe" extension.
+        /// ".exe" extension. The processes are asked for by that name: under Mono, the name of a
+        /// process from GetProcesses that has ended since cannot be read.
         /// </summary>
         private void timerCheckFFmpegProcessRunning_Tick(object sender, EventArgs e)
         {
             bool bStatus = false;
-            foreach (Process p in Process.GetProcesses())
+            foreach (Process p in Process.GetProcessesByName("ffmpeg"))
             {
                 if (p.ProcessName == "ffmpeg")
                 {

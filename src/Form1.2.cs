@@ -1196,11 +1196,12 @@ namespace WindowsFormsApp1
 
         /// <summary>
         /// Starts Explorer on s_Output_Folder and returns without waiting, unlike
-        /// ExecuteFFmpegToLogFile.
+        /// ExecuteFFmpegToLogFile. The folder goes quoted and without its trailing backslash: Mono
+        /// splits arguments as a POSIX shell does, where that backslash would escape the quote.
         /// </summary>
         public void OpenOutputFolder()
         {
-            using (Process p = new Process { StartInfo = { UseShellExecute = false, CreateNoWindow = true, FileName = "explorer.exe", Arguments = s_Output_Folder } })
+            using (Process p = new Process { StartInfo = { UseShellExecute = false, CreateNoWindow = true, FileName = "explorer.exe", Arguments = "\"" + s_Output_Folder.TrimEnd('\\') + "\"" } })
             {
                 p.Start();
                 p.Dispose();
@@ -1212,7 +1213,7 @@ namespace WindowsFormsApp1
         /// </summary>
         public void OpenPicturesFolder()
         {
-            using (Process p = new Process { StartInfo = { UseShellExecute = false, CreateNoWindow = true, FileName = "explorer.exe", Arguments = s_Pictures_Folder } })
+            using (Process p = new Process { StartInfo = { UseShellExecute = false, CreateNoWindow = true, FileName = "explorer.exe", Arguments = "\"" + s_Pictures_Folder.TrimEnd('\\') + "\"" } })
             {
                 p.Start();
                 p.Dispose();

@@ -38,10 +38,11 @@ namespace WindowsFormsApp1
                     b_DVDPath_Found = true;
                 }
                 // Checked after the folder itself, so when both places hold VTS_01_1.VOB, the
-                // video_ts subfolder is the one used.
-                if (File.Exists(s_SourcePath + "\\video_ts\\" + "VTS_01_1.VOB"))
+                // VIDEO_TS subfolder is the one used. File names are case-sensitive here, and
+                // DVD-Video names that folder in capitals.
+                if (File.Exists(s_SourcePath + "\\VIDEO_TS\\" + "VTS_01_1.VOB"))
                 {
-                    sDVDPath = s_SourcePath + "\\video_ts\\";
+                    sDVDPath = s_SourcePath + "\\VIDEO_TS\\";
                     b_DVDPath_Found = true;
                 }
                 if (!b_DVDPath_Found)
@@ -128,7 +129,7 @@ namespace WindowsFormsApp1
                             // image rather than stopping the scan.
                             try
                             {
-                                Image img = Image.FromFile(vob.sThumbnail);
+                                Image img = Image.FromStream(File.OpenRead(vob.sThumbnail));
                                 int miniatureWidth = 120;
                                 int miniatureHeight = 80;
                                 Bitmap thumb = new Bitmap(img, new Size(miniatureWidth, miniatureHeight));

@@ -337,11 +337,11 @@ namespace WindowsFormsApp1
                 {
                     // The watermark is sized against the thumbnail, so its share of the frame
                     // holds only when the thumbnail has the video's frame size.
-                    Image img = Image.FromFile(sCurrentPathToThumbnail);
+                    Image img = Image.FromStream(File.OpenRead(sCurrentPathToThumbnail));
                     
                     Bitmap bmp1 = null;
 
-                    Image imgWatermark = Image.FromFile(sSelectImagePath);
+                    Image imgWatermark = Image.FromStream(File.OpenRead(sSelectImagePath));
 
 
                     float fRelationWatermark = (float)imgWatermark.Width / (float)imgWatermark.Height;
@@ -372,7 +372,7 @@ namespace WindowsFormsApp1
                     // -filter_complex draws it over the first input.
                     string s_NewFileName = string.Format("{0}watermarkscaled_{1}.png", s_Temp_Path , sDateTimeForWatermark);
 
-                    bmp1.Save(s_NewFileName);
+                    using (FileStream fsWatermark = File.Create(s_NewFileName)) bmp1.Save(fsWatermark, System.Drawing.Imaging.ImageFormat.Png);
                     
 
 
@@ -503,7 +503,7 @@ namespace WindowsFormsApp1
                 iindex = comboBoxVideoBitrate.SelectedIndex;
                     if (iindex > 0)
                     {
-                        sBuffer = " -ab ";
+                        sBuffer = " -b:v ";
                         sCommand = sCommand + sBuffer;
                         sBuffer = "" + comboBoxVideoBitrate.Items[(int)iindex].ToString();
 
@@ -668,7 +668,7 @@ namespace WindowsFormsApp1
                         case (int)AudioChannel.ac5x1:
                             sBuffer = " -ac ";
                             sCommand = sCommand + sBuffer;
-                            sBuffer = " 3 ";
+                            sBuffer = " 6 ";
                             sCommand = sCommand + sBuffer;
                             break;
                     }
@@ -894,7 +894,7 @@ namespace WindowsFormsApp1
 
                     if (b_Apply_Crop)
                     {
-                        Image img = Image.FromFile(sCurrentPathToThumbnail);
+                        Image img = Image.FromStream(File.OpenRead(sCurrentPathToThumbnail));
 
 
 
@@ -1866,7 +1866,7 @@ namespace WindowsFormsApp1
             string s_Source_Destination_New_Frame_Image_Path = Path.Combine(s_Pictures_Folder, sDate);
 
 
-            Image.FromFile(sPathToThumbnail1).Save(s_Source_Destination_New_Frame_Image_Path);
+            using (Image imgFrame = Image.FromStream(File.OpenRead(sPathToThumbnail1))) using (FileStream fsFrame = File.Create(s_Source_Destination_New_Frame_Image_Path)) imgFrame.Save(fsFrame, imgFrame.RawFormat);
 
 
             OpenPicturesFolder();
