@@ -196,8 +196,9 @@ namespace WindowsFormsApp1.Tests
         }
 
         /// <summary>
-        /// A DVD folder: VIDEO_TS with one chapter VOB per length, MPEG-2 720x576 video (0x1e0)
-        /// and two AC3 tracks, stereo at 0x80 and mono at 0x81, and the IFO listing them. Each
+        /// A DVD folder: VIDEO_TS with one chapter VOB per length, MPEG-2 720x576 video (0x1e0),
+        /// two AC3 tracks, stereo at 0x80 and mono at 0x81, a subpicture at 0x20 from 1 s to 8 s
+        /// (muxed by dvdauthor's spumux), and the IFO listing them. Each
         /// chapter runs half a second past its whole seconds: Form1 counts whole seconds and ends
         /// a rip once ffmpeg's time reaches 99% of them.
         /// </summary>
@@ -209,11 +210,18 @@ namespace WindowsFormsApp1.Tests
                 return sDvd;
             string sPart = sVideoTs + ".part";
             Directory.CreateDirectory(sPart);
+            string sSubtitle = Path.Combine(sPart, "subtitle.xml");
+            Run("ffmpeg", "-y -v error -f lavfi -i color=c=white:s=200x50 -frames 1 '" + Path.Combine(sPart, "subtitle.png") + "'");
+            File.WriteAllText(sSubtitle, "<subpictures><stream><spu start=\"00:00:01.00\" end=\"00:00:08.00\" image=\"subtitle.png\" xoffset=\"100\" yoffset=\"400\"/></stream></subpictures>");
             for (int i = 0; i < chapterSeconds.Length; i++)
             {
+                string sVob = Path.Combine(sPart, "VTS_01_" + (i + 1) + ".VOB");
                 Run("ffmpeg", string.Format("-y -v error -f lavfi -i testsrc=size=720x576:rate=25 -f lavfi -i sine=frequency=440:sample_rate=48000 -f lavfi -i sine=frequency=880:sample_rate=48000 " +
-                    "-map 0 -map 1 -map 2 -t {0}.5 -c:v mpeg2video -b:v 2000k -c:a ac3 -ac:a:0 2 -ac:a:1 1 -f vob '{1}'", chapterSeconds[i], Path.Combine(sPart, "VTS_01_" + (i + 1) + ".VOB")));
+                    "-map 0 -map 1 -map 2 -t {0}.5 -c:v mpeg2video -b:v 2000k -c:a ac3 -ac:a:0 2 -ac:a:1 1 -f vob '{1}.tmp'", chapterSeconds[i], sVob));
+                Run("sh", string.Format("-c 'cd \"{0}\" && spumux -s 0 subtitle.xml < \"{1}.tmp\" > \"{1}\" 2>/dev/null && rm \"{1}.tmp\"'", sPart, sVob));
             }
+            File.Delete(sSubtitle);
+            File.Delete(Path.Combine(sPart, "subtitle.png"));
             WriteIfo(Path.Combine(sPart, "VTS_01_0.IFO"), new[] { Audio(0, 2, 0, "en"), Audio(0, 1, 0, "fr") }, "en");
             Directory.Move(sPart, sVideoTs);
             return sDvd;
