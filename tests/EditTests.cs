@@ -11,8 +11,7 @@ namespace WindowsFormsApp1.Tests
     {
         static Form1 OpenDvd()
         {
-            Form1 form = Harness.NewForm();
-            Harness.OpenDvd(form, Harness.MakeDvd("two-chapters", 12, 12));
+            Form1 form = Harness.NewFormWithDvd();
             Harness.Get<ToolStripMenuItem>(form, "toolStripMenuItem3").PerformClick();
             return form;
         }
@@ -32,15 +31,6 @@ namespace WindowsFormsApp1.Tests
                 Harness.Get<Button>(dialog, "buttonOK").PerformClick();
             });
             Assert.True(bPreview);
-        }
-
-        static string Rip(Form1 form)
-        {
-            Harness.Call(form, "pictureBox1_Click", form, EventArgs.Empty);
-            Assert.True(Harness.Get<bool>(form, "bRipping"));
-            Assert.True(Harness.Wait(() => !Harness.Get<bool>(form, "bRipping"), 120));
-            Assert.True(Harness.Wait(() => !Harness.FFmpegRunning(), 30));
-            return Directory.GetFiles(Harness.Get<string>(form, "s_Output_Folder").Replace('\\', '/')).OrderBy(File.GetLastWriteTime).Last();
         }
 
         /// <summary>
@@ -92,7 +82,7 @@ namespace WindowsFormsApp1.Tests
                     Harness.Get<NumericUpDown>(dialog, "numericUpDownBottom").Value = 90;
                     Harness.Get<CheckBox>(dialog, "checkBoxApply").Checked = true;
                 });
-                Assert.Equal("h264|576|460", Harness.Probe(Rip(form))[0]);
+                Assert.Equal("h264|576|460", Harness.Probe(Harness.Rip(form))[0]);
             }
         }
 
@@ -103,7 +93,7 @@ namespace WindowsFormsApp1.Tests
             {
                 Edit(form, "flipToolStripMenuItem", dialog => Harness.Get<CheckBox>(dialog, "checkBoxHorizontal").Checked = true);
                 string sSource = Harness.Get<string>(form, "sPathToVideoSource");
-                using (Bitmap output = Frame(Rip(form)))
+                using (Bitmap output = Frame(Harness.Rip(form)))
                 using (Bitmap flipped = Frame(sSource, "hflip"))
                 using (Bitmap source = Frame(sSource))
                 {
@@ -133,7 +123,7 @@ namespace WindowsFormsApp1.Tests
                     Harness.Get<ComboBox>(dialog, "comboBoxPosition").SelectedIndex = 2;
                     Harness.Get<CheckBox>(dialog, "checkBoxApply").Checked = true;
                 });
-                using (Bitmap output = Frame(Rip(form)))
+                using (Bitmap output = Frame(Harness.Rip(form)))
                 {
                     // 20% of 720 wide is 144 by 72, 10 pixels from the top right corner.
                     Color inside = output.GetPixel(720 - 10 - 72, 10 + 36);
@@ -157,7 +147,7 @@ namespace WindowsFormsApp1.Tests
                     Harness.Get<CheckBox>(dialog, "checkBoxApply").Checked = true;
                 });
                 string sSource = Harness.Get<string>(form, "sPathToVideoSource");
-                using (Bitmap output = Frame(Rip(form)))
+                using (Bitmap output = Frame(Harness.Rip(form)))
                 using (Bitmap source = Frame(sSource))
                 {
                     Rectangle bottom = new Rectangle(160, 576 - 110, 400, 70);
@@ -179,7 +169,7 @@ namespace WindowsFormsApp1.Tests
                     Harness.Get<CheckBox>(dialog, "checkBoxApply").Checked = true;
                 });
                 string sSource = Harness.Get<string>(form, "sPathToVideoSource");
-                using (Bitmap output = Frame(Rip(form)))
+                using (Bitmap output = Frame(Harness.Rip(form)))
                 using (Bitmap source = Frame(sSource))
                 {
                     Assert.True(Brightness(output) > Brightness(source) + 0.1);

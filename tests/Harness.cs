@@ -196,6 +196,28 @@ namespace WindowsFormsApp1.Tests
         }
 
         /// <summary>
+        /// A loaded Form1 with the two-chapter DVD folder open.
+        /// </summary>
+        public static Form1 NewFormWithDvd()
+        {
+            Form1 form = NewForm();
+            OpenDvd(form, MakeDvd("two-chapters", 12, 12));
+            return form;
+        }
+
+        /// <summary>
+        /// The Start picture, then the rip through to its end; returns the output file.
+        /// </summary>
+        public static string Rip(Form1 form)
+        {
+            Call(form, "pictureBox1_Click", form, EventArgs.Empty);
+            Assert.True(Get<bool>(form, "bRipping"));
+            Assert.True(Wait(() => !Get<bool>(form, "bRipping"), 120));
+            Assert.True(Wait(() => !FFmpegRunning(), 30));
+            return Directory.GetFiles(Get<string>(form, "s_Output_Folder").Replace('\\', '/')).OrderBy(File.GetLastWriteTime).Last();
+        }
+
+        /// <summary>
         /// A DVD folder: VIDEO_TS with one chapter VOB per length, MPEG-2 720x576 video (0x1e0),
         /// two AC3 tracks, stereo at 0x80 and mono at 0x81, a subpicture at 0x20 from 1 s to 8 s
         /// (muxed by dvdauthor's spumux), and the IFO listing them. Each

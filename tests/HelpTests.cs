@@ -16,9 +16,8 @@ namespace WindowsFormsApp1.Tests
             Properties.Settings.Default.Save();
             try
             {
-                using (Form1 form = Harness.NewForm())
+                using (Form1 form = Harness.NewFormWithDvd())
                 {
-                    Harness.OpenDvd(form, Harness.MakeDvd("two-chapters", 12, 12));
                     Harness.Wait(() => !Harness.Get<Timer>(form, "timerTurnOffSubTitleFlag").Enabled, 5);
                     ComboBox subtitles = Harness.Get<ComboBox>(form, "comboBoxSubtitle");
 
@@ -35,11 +34,7 @@ namespace WindowsFormsApp1.Tests
                     Assert.Empty(Harness.Answer(() => subtitles.SelectedIndex = 1));
 
                     Harness.Get<ComboBox>(form, "comboBoxVideoOutputFotmat").Text = "MKV";
-                    Harness.Call(form, "pictureBox1_Click", form, EventArgs.Empty);
-                    Assert.True(Harness.Wait(() => !Harness.Get<bool>(form, "bRipping"), 120));
-                    Assert.True(Harness.Wait(() => !Harness.FFmpegRunning(), 30));
-                    string sOut = Directory.GetFiles(Harness.Get<string>(form, "s_Output_Folder").Replace('\\', '/')).OrderBy(File.GetLastWriteTime).Last();
-                    Assert.StartsWith("dvd_subtitle|", Harness.Probe(sOut).Last());
+                    Assert.StartsWith("dvd_subtitle|", Harness.Probe(Harness.Rip(form)).Last());
                 }
             }
             finally

@@ -34,10 +34,7 @@ namespace WindowsFormsApp1.Tests
                 Assert.InRange(trim.iposStart, 20, 30);
                 Assert.InRange(trim.iposEnd, 70, 80);
 
-                Harness.Call(form, "pictureBox1_Click", form, EventArgs.Empty);
-                Assert.True(Harness.Wait(() => !Harness.Get<bool>(form, "bRipping"), 120));
-                Assert.True(Harness.Wait(() => !Harness.FFmpegRunning(), 30));
-                string sOut = Directory.GetFiles(Harness.Get<string>(form, "s_Output_Folder").Replace('\\', '/')).OrderBy(File.GetLastWriteTime).Last();
+                string sOut = Harness.Rip(form);
                 // -ss and -t in whole seconds of the 20 s chapter.
                 int iSeconds = trim.iposEnd * 20 / 100 - trim.iposStart * 20 / 100;
                 Assert.InRange(Harness.Duration(sOut), iSeconds - 0.3, iSeconds + 0.3);
@@ -51,9 +48,8 @@ namespace WindowsFormsApp1.Tests
         [Fact]
         public void ClickOnThePositionBarSeeks()
         {
-            using (Form1 form = Harness.NewForm())
+            using (Form1 form = Harness.NewFormWithDvd())
             {
-                Harness.OpenDvd(form, Harness.MakeDvd("two-chapters", 12, 12));
                 DVDPosition position = Harness.Get<DVDPosition>(form, "dvdPosition1");
                 Drag(position, position.Width / 2, position.Width / 2);
                 Assert.Equal(50, position.ipos);
@@ -65,9 +61,8 @@ namespace WindowsFormsApp1.Tests
         [Fact]
         public void PlayMovesPausedHoldsStopReturnsToStart()
         {
-            using (Form1 form = Harness.NewForm())
+            using (Form1 form = Harness.NewFormWithDvd())
             {
-                Harness.OpenDvd(form, Harness.MakeDvd("two-chapters", 12, 12));
                 Sonic.DSFilePlayback playback = Harness.Get<Sonic.DSFilePlayback>(form, "m_Playback");
                 DVDPosition position = Harness.Get<DVDPosition>(form, "dvdPosition1");
 

@@ -9,36 +9,17 @@ namespace WindowsFormsApp1.Tests
 {
     public class RipTests
     {
-        /// <summary>
-        /// The Start picture, then the rip through to its end; returns the output file.
-        /// </summary>
-        static string Rip(Form1 form)
-        {
-            Harness.Call(form, "pictureBox1_Click", form, EventArgs.Empty);
-            Assert.True(Harness.Get<bool>(form, "bRipping"));
-            Assert.True(Harness.Wait(() => !Harness.Get<bool>(form, "bRipping"), 120));
-            Assert.True(Harness.Wait(() => !Harness.FFmpegRunning(), 30));
-            return Directory.GetFiles(Harness.Get<string>(form, "s_Output_Folder").Replace('\\', '/')).OrderBy(File.GetLastWriteTime).Last();
-        }
-
-        static Form1 OpenDvd()
-        {
-            Form1 form = Harness.NewForm();
-            Harness.OpenDvd(form, Harness.MakeDvd("two-chapters", 12, 12));
-            return form;
-        }
-
         [Fact]
         public void RipWithYouTubePresetLandsInOutputFolderAndOpensIt()
         {
-            using (Form1 form = OpenDvd())
+            using (Form1 form = Harness.NewFormWithDvd())
             {
                 Harness.Get<ToolStripMenuItem>(form, "youTube480pVideomp4ToolStripMenuItem").PerformClick();
                 int iProgress = 0;
                 Timer watch = new Timer { Interval = 50, Enabled = true };
                 watch.Tick += (s, e) => iProgress = Math.Max(iProgress, Harness.Get<ProgressBar>(form, "progressBar1").Value);
                 string sLogBefore = Harness.ShellLog();
-                string sOut = Rip(form);
+                string sOut = Harness.Rip(form);
                 watch.Dispose();
                 Harness.Wait(() => Harness.ShellLog().Length > sLogBefore.Length, 5);
 
@@ -52,7 +33,7 @@ namespace WindowsFormsApp1.Tests
         [Fact]
         public void RipTakesTheChosenChapterAndAudioTrack()
         {
-            using (Form1 form = OpenDvd())
+            using (Form1 form = Harness.NewFormWithDvd())
             {
                 DataGridView grid = Harness.Get<DataGridView>(form, "dataGridVOBs");
                 grid.CurrentCell = grid.Rows[1].Cells[1];
@@ -60,7 +41,7 @@ namespace WindowsFormsApp1.Tests
                 Harness.Get<ComboBox>(form, "comboBoxAudioStreams").SelectedIndex = 1;
                 Harness.Get<ToolStripMenuItem>(form, "toolStripMenuItem3").PerformClick();
 
-                string sOut = Rip(form);
+                string sOut = Harness.Rip(form);
 
                 Assert.Matches(@"Title_1__Chapter_2_.*\.mp4$", sOut);
                 Assert.Equal("aac|1", Harness.Probe(sOut)[1]);
@@ -70,7 +51,7 @@ namespace WindowsFormsApp1.Tests
         [Fact]
         public void ManualSettingsReachFfmpegAndShutdownIsAskedAtTheEnd()
         {
-            using (Form1 form = OpenDvd())
+            using (Form1 form = Harness.NewFormWithDvd())
             {
                 Harness.Get<ComboBox>(form, "comboBoxVideoOutputFotmat").Text = "MKV";
                 Harness.Get<ComboBox>(form, "comboBoxVideoResolution").Text = "320x240";
@@ -79,7 +60,7 @@ namespace WindowsFormsApp1.Tests
                 Harness.Get<CheckBox>(form, "checkBoxShutdown").Checked = true;
                 string sLogBefore = Harness.ShellLog();
 
-                string sOut = Rip(form);
+                string sOut = Harness.Rip(form);
 
                 string[] streams = Harness.Probe(sOut);
                 Assert.StartsWith("h264|320|240", streams[0]);
@@ -95,15 +76,15 @@ namespace WindowsFormsApp1.Tests
         [Fact]
         public void DivXAndAudioOnlyFormats()
         {
-            using (Form1 form = OpenDvd())
+            using (Form1 form = Harness.NewFormWithDvd())
             {
                 Harness.Get<ToolStripMenuItem>(form, "divXAVIVideoaviToolStripMenuItem").PerformClick();
-                string sAvi = Rip(form);
+                string sAvi = Harness.Rip(form);
                 Assert.EndsWith(".avi", sAvi);
                 Assert.Equal("mpeg4", Harness.Run("ffprobe", "-v error -select_streams v -show_entries stream=codec_tag_string,codec_name -of csv=p=0 '" + sAvi + "'").Split(',')[0]);
 
                 Harness.Get<ToolStripMenuItem>(form, "test1").PerformClick();
-                string sMp3 = Rip(form);
+                string sMp3 = Harness.Rip(form);
                 Assert.EndsWith(".mp3", sMp3);
                 Assert.Contains("mp3|2", Harness.Probe(sMp3));
             }
@@ -112,7 +93,7 @@ namespace WindowsFormsApp1.Tests
         [Fact]
         public void StartDuringARipCancelsIt()
         {
-            using (Form1 form = OpenDvd())
+            using (Form1 form = Harness.NewFormWithDvd())
             {
                 Harness.Get<ToolStripMenuItem>(form, "xboxH264AVCHD1080pVideomp4ToolStripMenuItem").PerformClick();
                 Harness.Call(form, "pictureBox1_Click", form, EventArgs.Empty);
@@ -130,7 +111,7 @@ namespace WindowsFormsApp1.Tests
         [Fact]
         public void SnapshotSavesTheFrameAtThePreviewPositionAndOpensPictures()
         {
-            using (Form1 form = OpenDvd())
+            using (Form1 form = Harness.NewFormWithDvd())
             {
                 string sPictures = Harness.Get<string>(form, "s_Pictures_Folder").Replace('\\', '/');
                 int iBefore = Directory.GetFiles(sPictures).Length;
