@@ -325,13 +325,13 @@ namespace WindowsFormsApp1
 
 
 
+            string sBuffer;
             // Only format indices 0 to 8 get stream mapping, the watermark input and the video
             // options. Higher indices skip all of them.
             if ((int)iFormat <= 8)
             {
 
                 
-                string sBuffer;
 
                 if (b_Apply_Watermark)
                 {
@@ -642,6 +642,7 @@ namespace WindowsFormsApp1
 
 
                 }
+            }
 
 
 
@@ -1026,7 +1027,6 @@ namespace WindowsFormsApp1
                
                 
 
-            }
 
 
             return true;

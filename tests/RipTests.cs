@@ -87,6 +87,14 @@ namespace WindowsFormsApp1.Tests
                 string sMp3 = Harness.Rip(form);
                 Assert.EndsWith(".mp3", sMp3);
                 Assert.Contains("mp3|2", Harness.Probe(sMp3));
+
+                Harness.Get<ToolStripMenuItem>(form, "mOVQuickTimeMoviemovToolStripMenuItem").PerformClick();
+                Harness.Get<ComboBox>(form, "comboBoxAudioChannels").Text = "Mono";
+                Harness.Get<ComboBox>(form, "comboBoxAudioSampleRate").Text = "22050";
+                string sFlac = Harness.Rip(form);
+                Assert.EndsWith(".flac", sFlac);
+                Assert.Equal("flac|22050|1", Harness.Run("ffprobe", "-v error -show_entries stream=codec_name,channels,sample_rate -of compact=p=0:nk=1 '" + sFlac + "'").Trim());
+                Assert.InRange(Harness.Duration(sFlac), 11.9, 12.6);
             }
         }
 
