@@ -96,11 +96,9 @@ namespace WindowsFormsApp1
             s_Pictures_Path = string.Format("{0}", Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\DVD RipR\\Pictures\\");
             s_Tumbnails_Path = string.Format("{0}", Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\DVD RipR\\Thumbnails\\");
 
-            // Temp, Movies and Thumbnails are emptied on every start. Pictures is not. Movies is
-            // also the default output folder, so output left there from an earlier session is
-            // removed here while the user keeps that default.
+            // Temp and Thumbnails are emptied on every start. Movies and Pictures are not: they
+            // are the default output and pictures folders, and hold the user's rips and snapshots.
             RemoveAllFilesInAFolder(s_Temp_Path);
-            RemoveAllFilesInAFolder(s_Movies_Path);
             RemoveAllFilesInAFolder(s_Tumbnails_Path);
 
             // "-1" marks an output folder that has never been chosen. On that first run the Movies

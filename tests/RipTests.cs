@@ -12,6 +12,7 @@ namespace WindowsFormsApp1.Tests
         [Fact]
         public void RipWithYouTubePresetLandsInOutputFolderAndOpensIt()
         {
+            string sOut;
             using (Form1 form = Harness.NewFormWithDvd())
             {
                 Harness.Get<ToolStripMenuItem>(form, "youTube480pVideomp4ToolStripMenuItem").PerformClick();
@@ -19,7 +20,7 @@ namespace WindowsFormsApp1.Tests
                 Timer watch = new Timer { Interval = 50, Enabled = true };
                 watch.Tick += (s, e) => iProgress = Math.Max(iProgress, Harness.Get<ProgressBar>(form, "progressBar1").Value);
                 string sLogBefore = Harness.ShellLog();
-                string sOut = Harness.Rip(form);
+                sOut = Harness.Rip(form);
                 watch.Dispose();
                 Harness.Wait(() => Harness.ShellLog().Length > sLogBefore.Length, 5);
 
@@ -28,6 +29,9 @@ namespace WindowsFormsApp1.Tests
                 Assert.True(iProgress > 0);
                 Assert.Equal("explorer: " + Path.Combine(Harness.sRoot, "Movies") + "\n", Harness.ShellLog().Substring(sLogBefore.Length));
             }
+            // The rip is still there after a restart.
+            using (Harness.NewForm())
+                Assert.True(File.Exists(sOut));
         }
 
         [Fact]
