@@ -1461,8 +1461,10 @@ namespace WindowsFormsApp1
 
 
 
+            // An empty log, as right after the encoder starts, is tried again on the next tick.
             if (sFFMPeg_Window_Char_Interface.Length == 0)
             {
+                timerFFmpeg.Enabled = true;
                 return;
 
             }
@@ -1480,7 +1482,8 @@ namespace WindowsFormsApp1
             }
 
 
-            if (istring_pos_index_ini > 0)
+            // A last "time=" whose 8 characters are not all written yet waits for the next tick.
+            if (istring_pos_index_ini > 0 && istring_pos_index_ini + 13 <= sFFMPeg_Window_Char_Interface.Length)
             {
                 // The 8 characters after "time=" are read as hh:mm:ss, and any fraction after them
                 // is dropped.
@@ -1512,6 +1515,7 @@ namespace WindowsFormsApp1
                 // A reading above 100 skips this tick but leaves b true, so polling goes on.
                 if (iperc > 100)
                 {
+                    timerFFmpeg.Enabled = b;
                     return;
                 }
 

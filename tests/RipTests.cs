@@ -103,6 +103,24 @@ namespace WindowsFormsApp1.Tests
         }
 
         [Fact]
+        public void ProgressPollingGoesOnThroughAnEmptyHalfWrittenOrOverfullLog()
+        {
+            using (Form1 form = Harness.NewForm())
+            {
+                string sLog = Path.Combine(Harness.sWork, "progress.txt");
+                Harness.Set(form, "s_Settings_File", sLog);
+                Harness.Set(form, "i_Current_VOB_Duration_In_Seconds", 12);
+                foreach (string sText in new[] { "", "frame=1 time=00:00:01.00 bitrate=1\rframe=2 time=00:0", "frame=9 time=00:00:13.00 bitrate=1" })
+                {
+                    File.WriteAllText(sLog, sText);
+                    Harness.Call(form, "timerFFmpeg_Tick", form, EventArgs.Empty);
+                    Assert.True(Harness.Get<Timer>(form, "timerFFmpeg").Enabled);
+                    Harness.Get<Timer>(form, "timerFFmpeg").Enabled = false;
+                }
+            }
+        }
+
+        [Fact]
         public void StartDuringARipCancelsIt()
         {
             using (Form1 form = Harness.NewFormWithDvd())
