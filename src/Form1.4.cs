@@ -742,15 +742,19 @@ namespace WindowsFormsApp1
             iindex = comboBoxAudioVolume.SelectedIndex;
                 if (iindex > 0)
                 {
-                    sBuffer = " -af ";
-                    sCommand = sCommand + sBuffer;
                     sBuffer = "" + comboBoxAudioVolume.Items[(int)iindex].ToString();
 
                     // The chosen item becomes the volume filter value. For example, an item "1.5"
                     // gives volume=1.5.
                     string sBuffer1 = string.Format("volume={0}", sBuffer);
                     sBuffer = sBuffer1;
-                    sCommand = sCommand + sBuffer;
+                    // A second -af would replace the norm's atempo filter, so the volume joins
+                    // that filter's chain when there is one.
+                    int iTempo = sCommand.IndexOf(" atempo=");
+                    if (iTempo >= 0)
+                        sCommand = sCommand.Insert(sCommand.IndexOf(' ', iTempo + 1), "," + sBuffer);
+                    else
+                        sCommand = sCommand + " -af " + sBuffer;
                 }
 
 

@@ -61,6 +61,8 @@ namespace WindowsFormsApp1.Tests
                 Harness.Get<ComboBox>(form, "comboBoxVideoResolution").Text = "320x240";
                 Harness.Get<ComboBox>(form, "comboBoxVideoBitrate").Text = "500k";
                 Harness.Get<ComboBox>(form, "comboBoxAudioChannels").Text = "5.1";
+                Harness.Get<ComboBox>(form, "comboBoxVideoNorm").Text = "PAL";
+                Harness.Get<ComboBox>(form, "comboBoxAudioVolume").Text = "2.0";
                 Harness.Get<CheckBox>(form, "checkBoxShutdown").Checked = true;
                 string sLogBefore = Harness.ShellLog();
 
@@ -72,6 +74,9 @@ namespace WindowsFormsApp1.Tests
                 double fVideoBytes = Harness.Run("ffprobe", "-v error -select_streams v -show_entries packet=size -of csv=p=0 '" + sOut + "'")
                     .Split('\n').Where(l => l.Length > 0).Sum(l => double.Parse(l));
                 Assert.InRange(fVideoBytes * 8 / 12, 250000, 750000);
+                // PAL's atempo shortens the 12.5 s of sound, and volume 2.0 raises its -20.6 dB peak.
+                Assert.InRange(double.Parse(Harness.Run("ffprobe", "-v error -select_streams a -show_entries packet=pts_time -of csv=p=0 '" + sOut + "'").Trim().Split('\n').Last()), 11.8, 12.2);
+                Assert.Contains("max_volume: -14.", Harness.Run("sh", "-c \"ffmpeg -i '" + sOut + "' -map 0:a -af volumedetect -f null - 2>&1\""));
                 Harness.Wait(() => Harness.ShellLog().Length > sLogBefore.Length, 5);
                 Assert.Equal("exitwin: shutdown asked (S); nothing is shut down\n", Harness.ShellLog().Substring(sLogBefore.Length));
             }
