@@ -337,11 +337,11 @@ namespace WindowsFormsApp1
                 {
                     // The watermark is sized against the thumbnail, so its share of the frame
                     // holds only when the thumbnail has the video's frame size.
-                    Image img = Image.FromStream(File.OpenRead(sCurrentPathToThumbnail));
+                    Image img = Image.FromStream(new MemoryStream(File.ReadAllBytes(sCurrentPathToThumbnail)));
                     
                     Bitmap bmp1 = null;
 
-                    Image imgWatermark = Image.FromStream(File.OpenRead(sSelectImagePath));
+                    Image imgWatermark = Image.FromStream(new MemoryStream(File.ReadAllBytes(sSelectImagePath)));
 
 
                     float fRelationWatermark = (float)imgWatermark.Width / (float)imgWatermark.Height;
@@ -373,6 +373,9 @@ namespace WindowsFormsApp1
                     string s_NewFileName = string.Format("{0}watermarkscaled_{1}.png", s_Temp_Path , sDateTimeForWatermark);
 
                     using (FileStream fsWatermark = File.Create(s_NewFileName)) bmp1.Save(fsWatermark, System.Drawing.Imaging.ImageFormat.Png);
+                    bmp1.Dispose();
+                    imgWatermark.Dispose();
+                    img.Dispose();
                     
 
 
