@@ -261,10 +261,12 @@ namespace WindowsFormsApp1
                             else
                             {
                                 // Without an IFO file, the title is passed over and no segment is
-                                // added for it.
+                                // added for it. Its chapters are dropped and the count restarts,
+                                // so the next title is collected from its own chapter 1.
+                                arrayVOBAsset.Clear();
                                 i_Current_Disc++;
                                 i_Current_Chapter = 1;
-                                b_Missing = true;
+                                i_Missing = 0;
                                 continue;
                             }
                         }

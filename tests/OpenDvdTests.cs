@@ -60,6 +60,22 @@ namespace WindowsFormsApp1.Tests
             }
         }
 
+        [Fact]
+        public void TitleWithoutIfoIsPassedOver()
+        {
+            string sVideoTs = Path.Combine(Harness.MakeDvd("title-2-without-ifo", 7), "VIDEO_TS");
+            File.Copy(Path.Combine(sVideoTs, "VTS_01_1.VOB"), Path.Combine(sVideoTs, "VTS_02_1.VOB"), true);
+            File.Copy(Path.Combine(sVideoTs, "VTS_01_1.VOB"), Path.Combine(sVideoTs, "VTS_03_1.VOB"), true);
+            File.Copy(Path.Combine(sVideoTs, "VTS_01_0.IFO"), Path.Combine(sVideoTs, "VTS_03_0.IFO"), true);
+            using (Form1 form = Harness.NewForm())
+            {
+                Harness.OpenDvd(form, Path.GetDirectoryName(sVideoTs));
+
+                DataGridView grid = Harness.Get<DataGridView>(form, "dataGridVOBs");
+                Assert.Equal(new[] { "Title 1 - Chapter 1", "Title 3 - Chapter 1" }, grid.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells[1].Value));
+            }
+        }
+
         static string[] Items(Form1 form, string sCombo)
         {
             return Harness.Get<ComboBox>(form, sCombo).Items.Cast<DataRowView>().Select(r => (string)r["Name"]).ToArray();
