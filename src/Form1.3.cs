@@ -129,11 +129,14 @@ namespace WindowsFormsApp1
                             // image rather than stopping the scan.
                             try
                             {
-                                Image img = Image.FromStream(File.OpenRead(vob.sThumbnail));
-                                int miniatureWidth = 120;
-                                int miniatureHeight = 80;
-                                Bitmap thumb = new Bitmap(img, new Size(miniatureWidth, miniatureHeight));
-                                vob.imgThumbnail = thumb;
+                                using (FileStream fsThumbnail = File.OpenRead(vob.sThumbnail))
+                                using (Image img = Image.FromStream(fsThumbnail))
+                                {
+                                    int miniatureWidth = 120;
+                                    int miniatureHeight = 80;
+                                    Bitmap thumb = new Bitmap(img, new Size(miniatureWidth, miniatureHeight));
+                                    vob.imgThumbnail = thumb;
+                                }
                             }
                             catch
                             {
