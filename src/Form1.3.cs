@@ -587,12 +587,13 @@ namespace WindowsFormsApp1
             else
             {
                 
-                // The timer and the Cancel icon are set before the result of RipDVDChapter is
-                // known. The rip state and the locked UI only follow a successful start.
-                timerFFmpeg.Enabled = true;
-                pictureBox1.Image = WindowsFormsApp1.Properties.Resources.Cancel;
+                // The timer, the Cancel icon, the rip state and the locked UI only follow a
+                // successful start. A timer started before would read an earlier rip's log while
+                // an option conflict message is shown, and count that rip as done.
                 if (RipDVDChapter())
                 {
+                    timerFFmpeg.Enabled = true;
+                    pictureBox1.Image = WindowsFormsApp1.Properties.Resources.Cancel;
                     checkBoxShutdown.Enabled = false;
                     bRipping = true;
                     // The not-running counter is reset before the process check timer starts.

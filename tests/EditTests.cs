@@ -191,16 +191,26 @@ namespace WindowsFormsApp1.Tests
             IniFile lang = new IniFile(Path.Combine(Environment.CurrentDirectory, "lang.ini"));
             using (Form1 form = OpenDvd())
             {
+                // An earlier rip's log, which no tick may take for this refused rip's end.
+                string sLog = Path.Combine(Harness.sWork, "earlier-rip.txt");
+                File.WriteAllText(sLog, "frame=300 time=00:00:12.00 bitrate=1");
+                Harness.Set(form, "s_Settings_File", sLog);
+                string sShellBefore = Harness.ShellLog();
                 foreach (string[] conflict in conflicts)
                 {
                     foreach (string sFlag in new[] { "b_Apply_Crop", "b_Apply_Flip_Horizontal", "b_Apply_Flip_Vertical", "b_Apply_Effects", "b_Apply_Watermark", "b_Apply_Watermark_Text" })
                         Harness.Set(form, sFlag, sFlag == conflict[0] || sFlag == conflict[1]);
 
-                    var seen = Harness.Answer(() => Harness.Call(form, "pictureBox1_Click", form, EventArgs.Empty), box => box.Close());
+                    var seen = Harness.Answer(() => Harness.Call(form, "pictureBox1_Click", form, EventArgs.Empty), box =>
+                    {
+                        Harness.Wait(() => false, 1);
+                        box.Close();
+                    });
 
                     Assert.Equal("|" + lang.IniReadValue("english", conflict[2]) + "|OK", seen.Single());
                     Assert.False(Harness.Get<bool>(form, "bRipping"));
                     Assert.False(Harness.FFmpegRunning());
+                    Assert.Equal(sShellBefore, Harness.ShellLog());
                 }
             }
         }
