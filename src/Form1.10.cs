@@ -230,8 +230,9 @@ namespace WindowsFormsApp1
         }
 
         /// <summary>
-        /// Differs from the HD 576p PAL profile only in resolution, 1280x720. The aspect ratio,
-        /// norm and quality are the same values as in that handler.
+        /// Differs from the HD 576p PAL profile in resolution, 1280x720, in the widescreen 16:9
+        /// aspect ratio that frame has, and in the norm, auto, as HDTV is neither PAL nor NTSC.
+        /// Quality is the same value as in that handler.
         /// </summary>
         private void zuneHD720pVideoForHDTVOutwmvToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -245,9 +246,9 @@ namespace WindowsFormsApp1
             this.comboBoxVideoEncoder.SelectedIndex = (int) this.m_video_encoder;
             this.m_video_framerate = VideoFrameRate.vfrKeepOriginal;
             this.comboBoxVideoFrameRate.SelectedIndex = (int) this.m_video_framerate;
-            this.m_video_aspectratio = VideoAspectRatio.var4x3;
+            this.m_video_aspectratio = VideoAspectRatio.var16x9;
             this.comboBoxVideoAspectRatio.SelectedIndex = (int) this.m_video_aspectratio;
-            this.m_video_norm = VideoNorm.vnPAL;
+            this.m_video_norm = VideoNorm.vnAuto;
             this.comboBoxVideoNorm.SelectedIndex = (int) this.m_video_norm;
             this.m_audio_channels = AudioChannel.acKeepOriginal;
             this.comboBoxAudioChannels.SelectedIndex = (int) this.m_audio_channels;

@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -72,6 +73,10 @@ namespace WindowsFormsApp1.Tests
                 Harness.Get<ToolStripMenuItem>(form, "youTube720pVideomp4ToolStripMenuItem").PerformClick();
                 string[] expected = { "MP4", "1280x720", "Keep Original", "H.264", "Keep Original", "Auto", "Auto", "Auto", "Keep Original", "Auto", "AAC", "Keep Original", "Keep Original" };
                 Assert.Equal(expected, Array.ConvertAll(lists, n => Harness.Get<ComboBox>(form, n).Text));
+
+                // 1280x720 for HDTV is widescreen and of neither norm.
+                Harness.Get<ToolStripMenuItem>(form, "zuneHD720pVideoForHDTVOutwmvToolStripMenuItem").PerformClick();
+                Assert.Equal(new[] { "1280x720", "16:9", "Auto" }, new[] { lists[1], lists[5], lists[6] }.Select(n => Harness.Get<ComboBox>(form, n).Text));
             }
         }
     }
