@@ -281,11 +281,9 @@ namespace WindowsFormsApp1
         private void Form1_KeyDown(object sender, KeyEventArgs e)
         {
 
-            // bShowedHelp flips on every F1 press, so only every second press opens the help file.
+            // Every F1 press opens the help file.
             if (e.KeyCode.ToString() == "F1")
             {
-                bShowedHelp = !bShowedHelp;
-                if (bShowedHelp)
                 {
                     string pathHelpFile = string.Format(@"{0}\Help.chm", appPath);
                     // UseShellExecute is false, so FileName must be an executable. Explorer then

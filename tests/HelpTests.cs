@@ -44,7 +44,7 @@ namespace WindowsFormsApp1.Tests
         }
 
         [Fact]
-        public void EverySecondF1OpensTheHelpFile()
+        public void EveryF1OpensTheHelpFile()
         {
             using (Form1 form = Harness.NewForm())
             {
@@ -55,7 +55,7 @@ namespace WindowsFormsApp1.Tests
                     Harness.Wait(() => false, 1);
                 }
                 string sOpened = "explorer: " + Harness.Get<string>(form, "appPath") + "/Help.chm\n";
-                Assert.Equal(sOpened + sOpened, Harness.ShellLog().Substring(sLogBefore.Length));
+                Assert.Equal(sOpened + sOpened + sOpened, Harness.ShellLog().Substring(sLogBefore.Length));
             }
         }
 
