@@ -248,8 +248,8 @@ namespace WindowsFormsApp1
                 return;
 
            
+            using (FormWatermark form = new FormWatermark())
             {
-                FormWatermark form = new FormWatermark();
                 // The dialog gets the current thumbnail to preview the watermark on.
                 form.sPathToImage = sCurrentPathToThumbnail;
                 form.sSelectImagePath = sSelectImagePath;
@@ -337,7 +337,7 @@ namespace WindowsFormsApp1
                     string pictureButton = sPictureBoxText;
 
                     SizeF stringSize = new SizeF();
-                    stringSize = pictureBox1.CreateGraphics().MeasureString(pictureButton, myFont);
+                    stringSize = e.Graphics.MeasureString(pictureButton, myFont);
                     // Centres the caption: with a 200 px wide box and 80 px of text, x = (200 -
                     // 80) / 2 = 60.
                     e.Graphics.DrawString(pictureButton, myFont, Brushes.Black, (pictureBox1.Width - stringSize.Width) / 2, (pictureBox1.Height - stringSize.Height) / 2);
