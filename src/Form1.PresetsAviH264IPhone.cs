@@ -1,10 +1,5 @@
 using System;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
-using SlimDX.Direct3D9;
-using SlimDX;
-using System.Security.Permissions;
-using System.Reflection.Emit;
 
 namespace WindowsFormsApp1
 {

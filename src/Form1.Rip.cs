@@ -2,13 +2,8 @@ using System;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using SlimDX;
 using System.IO;
 using System.Diagnostics;
-using System.Net.Mail;
-using System.Security.Cryptography;
-using System.Resources;
-using WindowsFormsApp1.Properties;
 
 
 namespace WindowsFormsApp1
