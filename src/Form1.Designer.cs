@@ -237,7 +237,7 @@ namespace WindowsFormsApp1
             this.timerCheckFfmpegRunning = new System.Windows.Forms.Timer(this.components);
             this.timerTurnOffSubTitleFlag = new System.Windows.Forms.Timer(this.components);
             this.label18 = new System.Windows.Forms.Label();
-            this.comboBoxVideoOutputFotmat = new System.Windows.Forms.ComboBox();
+            this.comboBoxVideoOutputFormat = new System.Windows.Forms.ComboBox();
             this.comboBoxVideoQuality = new System.Windows.Forms.ComboBox();
             this.comboBoxVideoNorm = new System.Windows.Forms.ComboBox();
             this.comboBoxVideoAspectRatio = new System.Windows.Forms.ComboBox();
@@ -441,7 +441,7 @@ namespace WindowsFormsApp1
             this.tabPage1.Controls.Add(this.button1);
             this.tabPage1.Controls.Add(this.textBoxOutputFolder);
             this.tabPage1.Controls.Add(this.label16);
-            this.tabPage1.Controls.Add(this.comboBoxVideoOutputFotmat);
+            this.tabPage1.Controls.Add(this.comboBoxVideoOutputFormat);
             this.tabPage1.Controls.Add(this.label3);
             this.tabPage1.Location = new System.Drawing.Point(4, 22);
             this.tabPage1.Name = "tabPage1";
@@ -2148,11 +2148,11 @@ namespace WindowsFormsApp1
             this.label18.TabIndex = 11;
             this.label18.Text = "<- Presets";
             // 
-            // comboBoxVideoOutputFotmat
+            // comboBoxVideoOutputFormat
             // 
-            this.comboBoxVideoOutputFotmat.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comboBoxVideoOutputFotmat.FormattingEnabled = true;
-            this.comboBoxVideoOutputFotmat.Items.AddRange(new object[] {
+            this.comboBoxVideoOutputFormat.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBoxVideoOutputFormat.FormattingEnabled = true;
+            this.comboBoxVideoOutputFormat.Items.AddRange(new object[] {
             "AVI",
             "MPG",
             "MP4",
@@ -2168,10 +2168,10 @@ namespace WindowsFormsApp1
             "FLAC",
             "WAV",
             "AAC"});
-            this.comboBoxVideoOutputFotmat.Location = new System.Drawing.Point(120, 12);
-            this.comboBoxVideoOutputFotmat.Name = "comboBoxVideoOutputFotmat";
-            this.comboBoxVideoOutputFotmat.Size = new System.Drawing.Size(150, 21);
-            this.comboBoxVideoOutputFotmat.TabIndex = 1;
+            this.comboBoxVideoOutputFormat.Location = new System.Drawing.Point(120, 12);
+            this.comboBoxVideoOutputFormat.Name = "comboBoxVideoOutputFormat";
+            this.comboBoxVideoOutputFormat.Size = new System.Drawing.Size(150, 21);
+            this.comboBoxVideoOutputFormat.TabIndex = 1;
             // 
             // comboBoxVideoQuality
             // 

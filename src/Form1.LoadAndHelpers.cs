@@ -1255,13 +1255,13 @@ namespace WindowsFormsApp1
             sCmd = "\"";
             sCmd += "ffmpeg.exe";
 
-            // s_Tumbnails_Path is joined to the file name with no separator, so it must end in a
+            // s_Thumbnails_Path is joined to the file name with no separator, so it must end in a
             // backslash.
-            String sTumbnailsPath = s_Tumbnails_Path;
+            String sThumbnailsPath = s_Thumbnails_Path;
 
             String sThumbnailPic;
 
-            sThumbnailPic = sTumbnailsPath;
+            sThumbnailPic = sThumbnailsPath;
             sThumbnailPic += "timestamp_";
             // The capture time, down to milliseconds, forms the file name, so successive captures
             // go to separate files rather than overwriting one another.

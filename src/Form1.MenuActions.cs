@@ -22,7 +22,7 @@ namespace WindowsFormsApp1
         private void sonyEricssonMP4Videomp4ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             m_video_format = VideoFormat.vfMP4;
-            comboBoxVideoOutputFotmat.SelectedIndex = (int)m_video_format;
+            comboBoxVideoOutputFormat.SelectedIndex = (int)m_video_format;
             m_video_resolution = VideoResolution.vr640x480;
             comboBoxVideoResolution.SelectedIndex = (int)m_video_resolution;
             m_video_bitrate = VideoBitRate.vbrKeepOriginal;
@@ -55,7 +55,7 @@ namespace WindowsFormsApp1
         private void samsungMP4Videomp4ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             m_video_format = VideoFormat.vfMP4;
-            comboBoxVideoOutputFotmat.SelectedIndex = (int)m_video_format;
+            comboBoxVideoOutputFormat.SelectedIndex = (int)m_video_format;
             m_video_resolution = VideoResolution.vr640x480;
             comboBoxVideoResolution.SelectedIndex = (int)m_video_resolution;
             m_video_bitrate = VideoBitRate.vbrKeepOriginal;

@@ -210,10 +210,10 @@ namespace WindowsFormsApp1
                                     int i_Channels = bt & 0b00000111;//Number of audio channels minus one (e.g. 101b := 6 chn)
                                     i_Channels++;
 
-                                    int i_Freqenz = (bt & 0b00110000) >> 4;//SamplingFrequencies. 0 = 48 kHz, 1 = 96 kHz
+                                    int i_Frequenz = (bt & 0b00110000) >> 4;//SamplingFrequencies. 0 = 48 kHz, 1 = 96 kHz
                                     // Rate values other than 0 and 1 leave Frequenz unset, and the
                                     // caption then shows nothing for it.
-                                    switch (i_Freqenz)
+                                    switch (i_Frequenz)
                                     {
                                         case 0:
                                             x.Frequenz = "48 kHz";

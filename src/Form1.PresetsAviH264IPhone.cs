@@ -19,11 +19,11 @@ namespace WindowsFormsApp1
             // this index, no event is raised.
             m_video_format = VideoFormat.vfAVI;
             // The cast assumes each VideoFormat member's numeric value equals the position of its
-            // entry in comboBoxVideoOutputFotmat. The same holds for every enum and combo box pair
+            // entry in comboBoxVideoOutputFormat. The same holds for every enum and combo box pair
             // in these handlers. If an enum or a list's items are reordered, the box shows a
             // different choice than the field holds. A value past the last item makes the
             // SelectedIndex setter throw ArgumentOutOfRangeException.
-            comboBoxVideoOutputFotmat.SelectedIndex = ((int)m_video_format);
+            comboBoxVideoOutputFormat.SelectedIndex = ((int)m_video_format);
 
             m_video_resolution = VideoResolution.vr640x480;
             comboBoxVideoResolution.SelectedIndex = ((int)m_video_resolution);
@@ -70,7 +70,7 @@ namespace WindowsFormsApp1
         private void xviDAVIVideoaviToolStripMenuItem_Click(object sender, EventArgs e)
         {
             m_video_format = VideoFormat.vfAVI;
-            comboBoxVideoOutputFotmat.SelectedIndex = ((int)m_video_format);
+            comboBoxVideoOutputFormat.SelectedIndex = ((int)m_video_format);
 
             m_video_resolution = VideoResolution.vr640x480;
             comboBoxVideoResolution.SelectedIndex = ((int)m_video_resolution);
@@ -118,7 +118,7 @@ namespace WindowsFormsApp1
         private void h264AVCAVIVideoaviToolStripMenuItem_Click(object sender, EventArgs e)
         {
             m_video_format = VideoFormat.vfAVI;
-            comboBoxVideoOutputFotmat.SelectedIndex = ((int)m_video_format);
+            comboBoxVideoOutputFormat.SelectedIndex = ((int)m_video_format);
 
             m_video_resolution = VideoResolution.vr640x480;
             comboBoxVideoResolution.SelectedIndex = ((int)m_video_resolution);
@@ -164,7 +164,7 @@ namespace WindowsFormsApp1
         private void mP4H264AVCVideomp4ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             m_video_format = VideoFormat.vfMP4;
-            comboBoxVideoOutputFotmat.SelectedIndex = ((int)m_video_format);
+            comboBoxVideoOutputFormat.SelectedIndex = ((int)m_video_format);
 
             m_video_resolution = VideoResolution.vr640x480;
             comboBoxVideoResolution.SelectedIndex = ((int)m_video_resolution);
@@ -210,7 +210,7 @@ namespace WindowsFormsApp1
         private void aVIH264AVCVideoaviToolStripMenuItem_Click(object sender, EventArgs e)
         {
             m_video_format = VideoFormat.vfAVI;
-            comboBoxVideoOutputFotmat.SelectedIndex = ((int)m_video_format);
+            comboBoxVideoOutputFormat.SelectedIndex = ((int)m_video_format);
 
             m_video_resolution = VideoResolution.vr640x480;
             comboBoxVideoResolution.SelectedIndex = ((int)m_video_resolution);
@@ -257,7 +257,7 @@ namespace WindowsFormsApp1
         private void mKVH264AVCVideomkvToolStripMenuItem_Click(object sender, EventArgs e)
         {
             m_video_format = VideoFormat.vfMKV;
-            comboBoxVideoOutputFotmat.SelectedIndex = ((int)m_video_format);
+            comboBoxVideoOutputFormat.SelectedIndex = ((int)m_video_format);
 
             m_video_resolution = VideoResolution.vr640x480;
             comboBoxVideoResolution.SelectedIndex = ((int)m_video_resolution);
@@ -304,7 +304,7 @@ namespace WindowsFormsApp1
         private void mOVH264AVCVideomovToolStripMenuItem_Click(object sender, EventArgs e)
         {
             m_video_format = VideoFormat.vfMOV;
-            comboBoxVideoOutputFotmat.SelectedIndex = ((int)m_video_format);
+            comboBoxVideoOutputFormat.SelectedIndex = ((int)m_video_format);
 
             m_video_resolution = VideoResolution.vr640x480;
             comboBoxVideoResolution.SelectedIndex = ((int)m_video_resolution);
@@ -350,7 +350,7 @@ namespace WindowsFormsApp1
         private void iPhoneMPEG4Videomp4ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             m_video_format = VideoFormat.vfMP4;
-            comboBoxVideoOutputFotmat.SelectedIndex = ((int)m_video_format);
+            comboBoxVideoOutputFormat.SelectedIndex = ((int)m_video_format);
 
             m_video_resolution = VideoResolution.vr640x480;
             comboBoxVideoResolution.SelectedIndex = ((int)m_video_resolution);
@@ -398,7 +398,7 @@ namespace WindowsFormsApp1
         private void iPhoneH264AVCVideomp4ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             m_video_format = VideoFormat.vfMP4;
-            comboBoxVideoOutputFotmat.SelectedIndex = ((int)m_video_format);
+            comboBoxVideoOutputFormat.SelectedIndex = ((int)m_video_format);
 
             m_video_resolution = VideoResolution.vr640x480;
             comboBoxVideoResolution.SelectedIndex = ((int)m_video_resolution);
@@ -444,7 +444,7 @@ namespace WindowsFormsApp1
         private void iPhone480pVideoForTVmp4ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             m_video_format = VideoFormat.vfMP4;
-            comboBoxVideoOutputFotmat.SelectedIndex = ((int)m_video_format);
+            comboBoxVideoOutputFormat.SelectedIndex = ((int)m_video_format);
 
             m_video_resolution = VideoResolution.vr640x480;
             comboBoxVideoResolution.SelectedIndex = ((int)m_video_resolution);
@@ -493,7 +493,7 @@ namespace WindowsFormsApp1
         private void iPhone480pVideoFor169TVmp4ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             m_video_format = VideoFormat.vfMP4;
-            comboBoxVideoOutputFotmat.SelectedIndex = ((int)m_video_format);
+            comboBoxVideoOutputFormat.SelectedIndex = ((int)m_video_format);
 
             m_video_resolution = VideoResolution.vr640x480;
             comboBoxVideoResolution.SelectedIndex = ((int)m_video_resolution);
@@ -540,7 +540,7 @@ namespace WindowsFormsApp1
         private void iPhone576pVideoForTVmp4ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             m_video_format = VideoFormat.vfMP4;
-            comboBoxVideoOutputFotmat.SelectedIndex = ((int)m_video_format);
+            comboBoxVideoOutputFormat.SelectedIndex = ((int)m_video_format);
 
             // vr720x576 is used only by the two 576p presets. Every other handler but the 720p one
             // sets vr640x480.
@@ -588,7 +588,7 @@ namespace WindowsFormsApp1
         private void iPhone576pVideoFor169TVmp4ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             m_video_format = VideoFormat.vfMP4;
-            comboBoxVideoOutputFotmat.SelectedIndex = ((int)m_video_format);
+            comboBoxVideoOutputFormat.SelectedIndex = ((int)m_video_format);
 
             m_video_resolution = VideoResolution.vr720x576;
             comboBoxVideoResolution.SelectedIndex = ((int)m_video_resolution);
@@ -637,7 +637,7 @@ namespace WindowsFormsApp1
         private void iPhone4Videomp4ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             m_video_format = VideoFormat.vfMP4;
-            comboBoxVideoOutputFotmat.SelectedIndex = ((int)m_video_format);
+            comboBoxVideoOutputFormat.SelectedIndex = ((int)m_video_format);
 
             m_video_resolution = VideoResolution.vr640x480;
             comboBoxVideoResolution.SelectedIndex = ((int)m_video_resolution);
@@ -684,7 +684,7 @@ namespace WindowsFormsApp1
         private void iPhone4HD720pVideomp4ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             m_video_format = VideoFormat.vfMP4;
-            comboBoxVideoOutputFotmat.SelectedIndex = ((int)m_video_format);
+            comboBoxVideoOutputFormat.SelectedIndex = ((int)m_video_format);
 
             // vr1280x720 is set only here. A combo box whose items do not include it at the
             // matching position shows the wrong entry or throws.

@@ -12,66 +12,66 @@ namespace WindowsFormsApp1
         #region Extra
 
         /// <summary>
-        /// These format-only handlers select comboBoxVideoOutputFotmat by fixed item position. They
+        /// These format-only handlers select comboBoxVideoOutputFormat by fixed item position. They
         /// change only that box and assign no m_ field, so every other setting stays as the user
         /// left it. WinForms throws ArgumentOutOfRangeException when SelectedIndex is at or beyond
         /// the item count, so the box needs at least 15 items for the largest index used here, 14.
         /// </summary>
         private void toolStripMenuItem6_Click(object sender, EventArgs e)
         {
-            comboBoxVideoOutputFotmat.SelectedIndex = 5;
+            comboBoxVideoOutputFormat.SelectedIndex = 5;
         }
 
         private void toolStripMenuItem7_Click(object sender, EventArgs e)
         {
-            comboBoxVideoOutputFotmat.SelectedIndex = 1;
+            comboBoxVideoOutputFormat.SelectedIndex = 1;
         }
 
         private void toolStripMenuItem8_Click(object sender, EventArgs e)
         {
-            comboBoxVideoOutputFotmat.SelectedIndex = 6;
+            comboBoxVideoOutputFormat.SelectedIndex = 6;
 
         }
 
         private void test1_Click(object sender, EventArgs e)
         {
-            comboBoxVideoOutputFotmat.SelectedIndex = 8;
+            comboBoxVideoOutputFormat.SelectedIndex = 8;
 
         }
 
         private void oGGVideooggToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            comboBoxVideoOutputFotmat.SelectedIndex = 7;
+            comboBoxVideoOutputFormat.SelectedIndex = 7;
         }
 
         private void mP4MPEG4Videomp4ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            comboBoxVideoOutputFotmat.SelectedIndex = 9;
+            comboBoxVideoOutputFormat.SelectedIndex = 9;
         }
 
         private void wMVWindowsMediaVideowmvToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            comboBoxVideoOutputFotmat.SelectedIndex = 10;
+            comboBoxVideoOutputFormat.SelectedIndex = 10;
         }
 
         private void mKVMatroskaVideomkvToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            comboBoxVideoOutputFotmat.SelectedIndex = 11;
+            comboBoxVideoOutputFormat.SelectedIndex = 11;
         }
 
         private void mOVQuickTimeMoviemovToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            comboBoxVideoOutputFotmat.SelectedIndex = 12;
+            comboBoxVideoOutputFormat.SelectedIndex = 12;
         }
 
         private void mPEG2VideompgToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            comboBoxVideoOutputFotmat.SelectedIndex = 13;
+            comboBoxVideoOutputFormat.SelectedIndex = 13;
         }
 
         private void vCDVideoNTSCmpgToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            comboBoxVideoOutputFotmat.SelectedIndex = 14;
+            comboBoxVideoOutputFormat.SelectedIndex = 14;
         }
 
         /// <summary>
@@ -93,7 +93,7 @@ namespace WindowsFormsApp1
             // designer's item list makes the box show a different setting from the one held in the
             // field, and no error is raised. The same holds for every field/box pair set in these
             // presets.
-            comboBoxVideoOutputFotmat.SelectedIndex = (int)m_video_format;
+            comboBoxVideoOutputFormat.SelectedIndex = (int)m_video_format;
             m_video_resolution = VideoResolution.vr640x480;
             comboBoxVideoResolution.SelectedIndex = (int)m_video_resolution;
                                                             // set to keep original
@@ -141,7 +141,7 @@ namespace WindowsFormsApp1
         private void youTube240pVideomp4ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             m_video_format = VideoFormat.vfMP4;
-            comboBoxVideoOutputFotmat.SelectedIndex = (int)m_video_format;
+            comboBoxVideoOutputFormat.SelectedIndex = (int)m_video_format;
             m_video_resolution = VideoResolution.vr320x240;
             comboBoxVideoResolution.SelectedIndex = (int)m_video_resolution;
             // set to keep original
@@ -187,7 +187,7 @@ namespace WindowsFormsApp1
         private void youTube360pVideomp4ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             m_video_format = VideoFormat.vfMP4;
-            comboBoxVideoOutputFotmat.SelectedIndex = (int)m_video_format;
+            comboBoxVideoOutputFormat.SelectedIndex = (int)m_video_format;
             m_video_resolution = VideoResolution.vr640x350;
             comboBoxVideoResolution.SelectedIndex = (int)m_video_resolution;
             // set to keep original
@@ -230,7 +230,7 @@ namespace WindowsFormsApp1
         private void youTube480pVideomp4ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             m_video_format = VideoFormat.vfMP4;
-            comboBoxVideoOutputFotmat.SelectedIndex = (int)m_video_format;
+            comboBoxVideoOutputFormat.SelectedIndex = (int)m_video_format;
             m_video_resolution = VideoResolution.vr640x480;
             comboBoxVideoResolution.SelectedIndex = (int)m_video_resolution;
             // set to keep original
@@ -277,7 +277,7 @@ namespace WindowsFormsApp1
         private void youTube720pVideomp4ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             m_video_format = VideoFormat.vfMP4;
-            comboBoxVideoOutputFotmat.SelectedIndex = (int)m_video_format;
+            comboBoxVideoOutputFormat.SelectedIndex = (int)m_video_format;
             m_video_resolution = VideoResolution.vr1280x720;
             comboBoxVideoResolution.SelectedIndex = (int)m_video_resolution;
             // set to keep original
@@ -324,7 +324,7 @@ namespace WindowsFormsApp1
         private void youTube1080pVideomp4ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             m_video_format = VideoFormat.vfMP4;
-            comboBoxVideoOutputFotmat.SelectedIndex = (int)m_video_format;
+            comboBoxVideoOutputFormat.SelectedIndex = (int)m_video_format;
             m_video_resolution = VideoResolution.vr1920x1080;
             comboBoxVideoResolution.SelectedIndex = (int)m_video_resolution;
             // set to keep original
@@ -372,7 +372,7 @@ namespace WindowsFormsApp1
         private void sorensonH263flvToolStripMenuItem_Click(object sender, EventArgs e)
         {
             m_video_format = VideoFormat.vfFLV;
-            comboBoxVideoOutputFotmat.SelectedIndex = (int)m_video_format;
+            comboBoxVideoOutputFormat.SelectedIndex = (int)m_video_format;
             m_video_resolution = VideoResolution.vr640x480;
             comboBoxVideoResolution.SelectedIndex = (int)m_video_resolution;
             // set to keep original
@@ -417,7 +417,7 @@ namespace WindowsFormsApp1
         private void sorensonH263360pflvToolStripMenuItem_Click(object sender, EventArgs e)
         {
             m_video_format = VideoFormat.vfFLV;
-            comboBoxVideoOutputFotmat.SelectedIndex = (int)m_video_format;
+            comboBoxVideoOutputFormat.SelectedIndex = (int)m_video_format;
             m_video_resolution = VideoResolution.vr640x350;
             comboBoxVideoResolution.SelectedIndex = (int)m_video_resolution;
             // set to keep original
@@ -461,7 +461,7 @@ namespace WindowsFormsApp1
         private void sorensonH263480pflvToolStripMenuItem_Click(object sender, EventArgs e)
         {
             m_video_format = VideoFormat.vfFLV;
-            comboBoxVideoOutputFotmat.SelectedIndex = (int)m_video_format;
+            comboBoxVideoOutputFormat.SelectedIndex = (int)m_video_format;
             m_video_resolution = VideoResolution.vr640x480;
             comboBoxVideoResolution.SelectedIndex = (int)m_video_resolution;
             // set to keep original
@@ -507,7 +507,7 @@ namespace WindowsFormsApp1
         private void h264AVCflvToolStripMenuItem_Click(object sender, EventArgs e)
         {
             m_video_format = VideoFormat.vfFLV;
-            comboBoxVideoOutputFotmat.SelectedIndex = (int)m_video_format;
+            comboBoxVideoOutputFormat.SelectedIndex = (int)m_video_format;
             m_video_resolution = VideoResolution.vr640x480;
             comboBoxVideoResolution.SelectedIndex = (int)m_video_resolution;
             // set to keep original
@@ -551,7 +551,7 @@ namespace WindowsFormsApp1
         private void h264AVCHD360pflvToolStripMenuItem_Click(object sender, EventArgs e)
         {
             m_video_format = VideoFormat.vfFLV;
-            comboBoxVideoOutputFotmat.SelectedIndex = (int)m_video_format;
+            comboBoxVideoOutputFormat.SelectedIndex = (int)m_video_format;
             m_video_resolution = VideoResolution.vr640x350;
             comboBoxVideoResolution.SelectedIndex = (int)m_video_resolution;
             // set to keep original
@@ -592,7 +592,7 @@ namespace WindowsFormsApp1
         private void h264AVCHD480pflvToolStripMenuItem_Click(object sender, EventArgs e)
         {
             m_video_format = VideoFormat.vfFLV;
-            comboBoxVideoOutputFotmat.SelectedIndex = (int)m_video_format;
+            comboBoxVideoOutputFormat.SelectedIndex = (int)m_video_format;
             m_video_resolution = VideoResolution.vr640x480;
             comboBoxVideoResolution.SelectedIndex = (int)m_video_resolution;
             // set to keep original
@@ -634,7 +634,7 @@ namespace WindowsFormsApp1
         private void h264AVCHD720pflvToolStripMenuItem_Click(object sender, EventArgs e)
         {
             m_video_format = VideoFormat.vfFLV;
-            comboBoxVideoOutputFotmat.SelectedIndex = (int)m_video_format;
+            comboBoxVideoOutputFormat.SelectedIndex = (int)m_video_format;
             m_video_resolution = VideoResolution.vr1280x720;
             comboBoxVideoResolution.SelectedIndex = (int)m_video_resolution;
             // set to keep original
@@ -678,7 +678,7 @@ namespace WindowsFormsApp1
         private void h264AVCHD1080pflvToolStripMenuItem_Click(object sender, EventArgs e)
         {
             m_video_format = VideoFormat.vfFLV;
-            comboBoxVideoOutputFotmat.SelectedIndex = (int)m_video_format;
+            comboBoxVideoOutputFormat.SelectedIndex = (int)m_video_format;
             m_video_resolution = VideoResolution.vr1920x1080;
             comboBoxVideoResolution.SelectedIndex = (int)m_video_resolution;
             // set to keep original

@@ -21,7 +21,7 @@ namespace WindowsFormsApp1
             // declaration order: with default numbering, the first declared member selects item 0,
             // the second selects item 1, and so on. If either order changes, the list shows a
             // different option from the one stored in the field.
-            comboBoxVideoOutputFotmat.SelectedIndex = (int)m_video_format;
+            comboBoxVideoOutputFormat.SelectedIndex = (int)m_video_format;
             // A value at or beyond the list's item count makes SelectedIndex throw
             // ArgumentOutOfRangeException. The fields already assigned above keep their new values
             // and the ones below keep their old ones, so the preset is only partly applied.
@@ -67,7 +67,7 @@ namespace WindowsFormsApp1
         private void h264AVCHD360pmp4ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             m_video_format = VideoFormat.vfMP4;
-            comboBoxVideoOutputFotmat.SelectedIndex = (int)m_video_format;
+            comboBoxVideoOutputFormat.SelectedIndex = (int)m_video_format;
             // This is the only resolution that differs from the other three h264AVCHD presets'
             // pattern of one preset per resolution value.
             m_video_resolution = VideoResolution.vr640x350;
@@ -107,7 +107,7 @@ namespace WindowsFormsApp1
         private void h264AVCHD480pmp4ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             m_video_format = VideoFormat.vfMP4;
-            comboBoxVideoOutputFotmat.SelectedIndex = (int)m_video_format;
+            comboBoxVideoOutputFormat.SelectedIndex = (int)m_video_format;
             // Choosing this item right after the first preset leaves every index unchanged, so no
             // list raises SelectedIndexChanged.
             m_video_resolution = VideoResolution.vr640x480;
@@ -145,7 +145,7 @@ namespace WindowsFormsApp1
         private void h264AVCHD720pmp4ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             m_video_format = VideoFormat.vfMP4;
-            comboBoxVideoOutputFotmat.SelectedIndex = (int)m_video_format;
+            comboBoxVideoOutputFormat.SelectedIndex = (int)m_video_format;
             // The same resolution value as the 720p MP4, AVI, MKV, MOV and WMV presets below.
             m_video_resolution = VideoResolution.vr1280x720;
             comboBoxVideoResolution.SelectedIndex = (int)m_video_resolution;
@@ -183,7 +183,7 @@ namespace WindowsFormsApp1
         private void h264AVCHD1080pmp4ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             m_video_format = VideoFormat.vfMP4;
-            comboBoxVideoOutputFotmat.SelectedIndex = (int)m_video_format;
+            comboBoxVideoOutputFormat.SelectedIndex = (int)m_video_format;
             // The same resolution value as every 1080p preset below.
             m_video_resolution = VideoResolution.vr1920x1080;
             comboBoxVideoResolution.SelectedIndex = (int)m_video_resolution;
@@ -222,7 +222,7 @@ namespace WindowsFormsApp1
         private void mP4HD720pVideomp4ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             m_video_format = VideoFormat.vfMP4;
-            comboBoxVideoOutputFotmat.SelectedIndex = (int)m_video_format;
+            comboBoxVideoOutputFormat.SelectedIndex = (int)m_video_format;
             m_video_resolution = VideoResolution.vr1280x720;
             comboBoxVideoResolution.SelectedIndex = (int)m_video_resolution;
             m_video_bitrate = VideoBitRate.vbrKeepOriginal;
@@ -259,7 +259,7 @@ namespace WindowsFormsApp1
         private void mP4HD1080pVideomp4ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             m_video_format = VideoFormat.vfMP4;
-            comboBoxVideoOutputFotmat.SelectedIndex = (int)m_video_format;
+            comboBoxVideoOutputFormat.SelectedIndex = (int)m_video_format;
             m_video_resolution = VideoResolution.vr1920x1080;
             comboBoxVideoResolution.SelectedIndex = (int)m_video_resolution;
             m_video_bitrate = VideoBitRate.vbrKeepOriginal;
@@ -300,7 +300,7 @@ namespace WindowsFormsApp1
             m_video_format = VideoFormat.vfAVI;
             // The format list must also follow the VideoFormat declaration order, or this index
             // selects a different container from the one in the field.
-            comboBoxVideoOutputFotmat.SelectedIndex = (int)m_video_format;
+            comboBoxVideoOutputFormat.SelectedIndex = (int)m_video_format;
             m_video_resolution = VideoResolution.vr1280x720;
             comboBoxVideoResolution.SelectedIndex = (int)m_video_resolution;
             m_video_bitrate = VideoBitRate.vbrKeepOriginal;
@@ -337,7 +337,7 @@ namespace WindowsFormsApp1
         {
             // Format is the only distinguishing field among the 1080p container presets.
             m_video_format = VideoFormat.vfAVI;
-            comboBoxVideoOutputFotmat.SelectedIndex = (int)m_video_format;
+            comboBoxVideoOutputFormat.SelectedIndex = (int)m_video_format;
             m_video_resolution = VideoResolution.vr1920x1080;
             comboBoxVideoResolution.SelectedIndex = (int)m_video_resolution;
             m_video_bitrate = VideoBitRate.vbrKeepOriginal;
@@ -373,7 +373,7 @@ namespace WindowsFormsApp1
         {
             // Format is the distinguishing field.
             m_video_format = VideoFormat.vfMKV;
-            comboBoxVideoOutputFotmat.SelectedIndex = (int)m_video_format;
+            comboBoxVideoOutputFormat.SelectedIndex = (int)m_video_format;
             m_video_resolution = VideoResolution.vr1280x720;
             comboBoxVideoResolution.SelectedIndex = (int)m_video_resolution;
             m_video_bitrate = VideoBitRate.vbrKeepOriginal;
@@ -409,7 +409,7 @@ namespace WindowsFormsApp1
         {
             // Format is the distinguishing field.
             m_video_format = VideoFormat.vfMKV;
-            comboBoxVideoOutputFotmat.SelectedIndex = (int)m_video_format;
+            comboBoxVideoOutputFormat.SelectedIndex = (int)m_video_format;
             m_video_resolution = VideoResolution.vr1920x1080;
             comboBoxVideoResolution.SelectedIndex = (int)m_video_resolution;
             m_video_bitrate = VideoBitRate.vbrKeepOriginal;
@@ -445,7 +445,7 @@ namespace WindowsFormsApp1
         {
             // Format is the distinguishing field.
             m_video_format = VideoFormat.vfMOV;
-            comboBoxVideoOutputFotmat.SelectedIndex = (int)m_video_format;
+            comboBoxVideoOutputFormat.SelectedIndex = (int)m_video_format;
             m_video_resolution = VideoResolution.vr1280x720;
             comboBoxVideoResolution.SelectedIndex = (int)m_video_resolution;
             m_video_bitrate = VideoBitRate.vbrKeepOriginal;
@@ -481,7 +481,7 @@ namespace WindowsFormsApp1
         {
             // Format is the distinguishing field.
             m_video_format = VideoFormat.vfMOV;
-            comboBoxVideoOutputFotmat.SelectedIndex = (int)m_video_format;
+            comboBoxVideoOutputFormat.SelectedIndex = (int)m_video_format;
             m_video_resolution = VideoResolution.vr1920x1080;
             comboBoxVideoResolution.SelectedIndex = (int)m_video_resolution;
             m_video_bitrate = VideoBitRate.vbrKeepOriginal;
@@ -520,7 +520,7 @@ namespace WindowsFormsApp1
             // Like every list update here, this can throw ArgumentOutOfRangeException if vfWMV's
             // value is not below the format list's item count. The resolution and later fields
             // would then keep their previous values.
-            comboBoxVideoOutputFotmat.SelectedIndex = (int)m_video_format;
+            comboBoxVideoOutputFormat.SelectedIndex = (int)m_video_format;
             m_video_resolution = VideoResolution.vr1280x720;
             comboBoxVideoResolution.SelectedIndex = (int)m_video_resolution;
             m_video_bitrate = VideoBitRate.vbrKeepOriginal;
@@ -556,7 +556,7 @@ namespace WindowsFormsApp1
         {
             // Format is the distinguishing field.
             m_video_format = VideoFormat.vfWMV;
-            comboBoxVideoOutputFotmat.SelectedIndex = (int)m_video_format;
+            comboBoxVideoOutputFormat.SelectedIndex = (int)m_video_format;
             m_video_resolution = VideoResolution.vr1920x1080;
             comboBoxVideoResolution.SelectedIndex = (int)m_video_resolution;
             m_video_bitrate = VideoBitRate.vbrKeepOriginal;

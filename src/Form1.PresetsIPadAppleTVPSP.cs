@@ -21,7 +21,7 @@ namespace WindowsFormsApp1
             // member's number is not below the item count, the setter throws
             // ArgumentOutOfRangeException and the rest of this handler is skipped. The same rule
             // holds for every box and enum pair below.
-            comboBoxVideoOutputFotmat.SelectedIndex = ((int)m_video_format);
+            comboBoxVideoOutputFormat.SelectedIndex = ((int)m_video_format);
             m_video_resolution = VideoResolution.vr640x480;
             // 640 / 480 = 4/3, so the frame size already matches the 4:3 aspect chosen below.
             comboBoxVideoResolution.SelectedIndex = ((int)m_video_resolution);
@@ -67,7 +67,7 @@ namespace WindowsFormsApp1
         private void iPhone4480pVideoFor169TVmp4ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             m_video_format = VideoFormat.vfMP4;
-            comboBoxVideoOutputFotmat.SelectedIndex = ((int)m_video_format);
+            comboBoxVideoOutputFormat.SelectedIndex = ((int)m_video_format);
             m_video_resolution = VideoResolution.vr640x480;
             comboBoxVideoResolution.SelectedIndex = ((int)m_video_resolution);
             m_video_bitrate = VideoBitRate.vbrKeepOriginal;
@@ -96,7 +96,7 @@ namespace WindowsFormsApp1
         private void iPhone4576pVideoForTVmp4ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             m_video_format = VideoFormat.vfMP4;
-            comboBoxVideoOutputFotmat.SelectedIndex = ((int)m_video_format);
+            comboBoxVideoOutputFormat.SelectedIndex = ((int)m_video_format);
             // 720 / 576 = 5/4, which is neither 4:3 nor 16:9. For both 576p presets the aspect
             // setting, not the frame size, sets the picture shape.
             m_video_resolution = VideoResolution.vr720x576;
@@ -131,7 +131,7 @@ namespace WindowsFormsApp1
         private void iPhone4576pVideoFor169TVmp4ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             m_video_format = VideoFormat.vfMP4;
-            comboBoxVideoOutputFotmat.SelectedIndex = ((int)m_video_format);
+            comboBoxVideoOutputFormat.SelectedIndex = ((int)m_video_format);
             m_video_resolution = VideoResolution.vr720x576;
             comboBoxVideoResolution.SelectedIndex = ((int)m_video_resolution);
             m_video_bitrate = VideoBitRate.vbrKeepOriginal;
@@ -164,7 +164,7 @@ namespace WindowsFormsApp1
         private void iPadH264AVCVideomp4ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             m_video_format = VideoFormat.vfMP4;
-            comboBoxVideoOutputFotmat.SelectedIndex = ((int)m_video_format);
+            comboBoxVideoOutputFormat.SelectedIndex = ((int)m_video_format);
             m_video_resolution = VideoResolution.vr640x480;
             comboBoxVideoResolution.SelectedIndex = ((int)m_video_resolution);
             m_video_bitrate = VideoBitRate.vbrKeepOriginal;
@@ -196,7 +196,7 @@ namespace WindowsFormsApp1
         private void iPadH264AVCHD720pVideomp4ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             m_video_format = VideoFormat.vfMP4;
-            comboBoxVideoOutputFotmat.SelectedIndex = ((int)m_video_format);
+            comboBoxVideoOutputFormat.SelectedIndex = ((int)m_video_format);
             // 1280 / 720 = 16/9, so the frame itself is 16:9, and the aspect below is left on
             // automatic.
             m_video_resolution = VideoResolution.vr1280x720;
@@ -232,7 +232,7 @@ namespace WindowsFormsApp1
         private void appleTV480pVideomp4ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             m_video_format = VideoFormat.vfMP4;
-            comboBoxVideoOutputFotmat.SelectedIndex = ((int)m_video_format);
+            comboBoxVideoOutputFormat.SelectedIndex = ((int)m_video_format);
             m_video_resolution = VideoResolution.vr640x480;
             comboBoxVideoResolution.SelectedIndex = ((int)m_video_resolution);
             m_video_bitrate = VideoBitRate.vbrKeepOriginal;
@@ -264,7 +264,7 @@ namespace WindowsFormsApp1
         private void appleTV480p169Videomp4ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             m_video_format = VideoFormat.vfMP4;
-            comboBoxVideoOutputFotmat.SelectedIndex = ((int)m_video_format);
+            comboBoxVideoOutputFormat.SelectedIndex = ((int)m_video_format);
             m_video_resolution = VideoResolution.vr640x480;
             comboBoxVideoResolution.SelectedIndex = ((int)m_video_resolution);
             m_video_bitrate = VideoBitRate.vbrKeepOriginal;
@@ -296,7 +296,7 @@ namespace WindowsFormsApp1
         private void appleTV576pVideomp4ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             m_video_format = VideoFormat.vfMP4;
-            comboBoxVideoOutputFotmat.SelectedIndex = ((int)m_video_format);
+            comboBoxVideoOutputFormat.SelectedIndex = ((int)m_video_format);
             m_video_resolution = VideoResolution.vr720x576;
             comboBoxVideoResolution.SelectedIndex = ((int)m_video_resolution);
             m_video_bitrate = VideoBitRate.vbrKeepOriginal;
@@ -328,7 +328,7 @@ namespace WindowsFormsApp1
         private void appleTV576p169Videomp4ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             m_video_format = VideoFormat.vfMP4;
-            comboBoxVideoOutputFotmat.SelectedIndex = ((int)m_video_format);
+            comboBoxVideoOutputFormat.SelectedIndex = ((int)m_video_format);
             m_video_resolution = VideoResolution.vr720x576;
             comboBoxVideoResolution.SelectedIndex = ((int)m_video_resolution);
             m_video_bitrate = VideoBitRate.vbrKeepOriginal;
@@ -361,7 +361,7 @@ namespace WindowsFormsApp1
         private void appleTVHD720pVideomp4ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             m_video_format = VideoFormat.vfMP4;
-            comboBoxVideoOutputFotmat.SelectedIndex = ((int)m_video_format);
+            comboBoxVideoOutputFormat.SelectedIndex = ((int)m_video_format);
             m_video_resolution = VideoResolution.vr1280x720;
             comboBoxVideoResolution.SelectedIndex = ((int)m_video_resolution);
             m_video_bitrate = VideoBitRate.vbrKeepOriginal;
@@ -394,7 +394,7 @@ namespace WindowsFormsApp1
         private void pSPH264AVCVideomp4ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             m_video_format = VideoFormat.vfMP4;
-            comboBoxVideoOutputFotmat.SelectedIndex = ((int)m_video_format);
+            comboBoxVideoOutputFormat.SelectedIndex = ((int)m_video_format);
             m_video_resolution = VideoResolution.vr640x480;
             comboBoxVideoResolution.SelectedIndex = ((int)m_video_resolution);
             m_video_bitrate = VideoBitRate.vbrKeepOriginal;
@@ -427,7 +427,7 @@ namespace WindowsFormsApp1
         private void pSPH264AVCVideoForTVmp4ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             m_video_format = VideoFormat.vfMP4;
-            comboBoxVideoOutputFotmat.SelectedIndex = ((int)m_video_format);
+            comboBoxVideoOutputFormat.SelectedIndex = ((int)m_video_format);
             m_video_resolution = VideoResolution.vr640x480;
             comboBoxVideoResolution.SelectedIndex = ((int)m_video_resolution);
             m_video_bitrate = VideoBitRate.vbrKeepOriginal;
@@ -460,7 +460,7 @@ namespace WindowsFormsApp1
         private void pSPMPEG4Videomp4ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             m_video_format = VideoFormat.vfMP4;
-            comboBoxVideoOutputFotmat.SelectedIndex = ((int)m_video_format);
+            comboBoxVideoOutputFormat.SelectedIndex = ((int)m_video_format);
             m_video_resolution = VideoResolution.vr640x480;
             comboBoxVideoResolution.SelectedIndex = ((int)m_video_resolution);
             m_video_bitrate = VideoBitRate.vbrKeepOriginal;
@@ -498,7 +498,7 @@ namespace WindowsFormsApp1
         private void pS3H264AVCVideomp4ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             m_video_format = VideoFormat.vfMP4;
-            comboBoxVideoOutputFotmat.SelectedIndex = ((int)m_video_format);
+            comboBoxVideoOutputFormat.SelectedIndex = ((int)m_video_format);
             m_video_resolution = VideoResolution.vr640x480;
             comboBoxVideoResolution.SelectedIndex = ((int)m_video_resolution);
             m_video_bitrate = VideoBitRate.vbrKeepOriginal;

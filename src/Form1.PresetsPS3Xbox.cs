@@ -23,7 +23,7 @@ namespace WindowsFormsApp1
             // declared in the same order as the items in its combo box, counting from 0. A value
             // below -1, or one at or past the box's Items.Count, makes the setter throw
             // ArgumentOutOfRangeException.
-            this.comboBoxVideoOutputFotmat.SelectedIndex = (int)this.m_video_format;
+            this.comboBoxVideoOutputFormat.SelectedIndex = (int)this.m_video_format;
 
             m_video_resolution = Form1.VideoResolution.vr1280x720;
             this.comboBoxVideoResolution.SelectedIndex = (int)this.m_video_resolution;
@@ -76,7 +76,7 @@ namespace WindowsFormsApp1
         private void pS3H264AVCHD1080pVideomp4ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             m_video_format = Form1.VideoFormat.vfMP4;
-            this.comboBoxVideoOutputFotmat.SelectedIndex = (int)this.m_video_format;
+            this.comboBoxVideoOutputFormat.SelectedIndex = (int)this.m_video_format;
 
             m_video_resolution = Form1.VideoResolution.vr1920x1080;
             this.comboBoxVideoResolution.SelectedIndex = (int)this.m_video_resolution;
@@ -122,7 +122,7 @@ namespace WindowsFormsApp1
         private void pS3DivXVideoaviToolStripMenuItem_Click(object sender, EventArgs e)
         {
             m_video_format = Form1.VideoFormat.vfAVI;
-            this.comboBoxVideoOutputFotmat.SelectedIndex = (int)this.m_video_format;
+            this.comboBoxVideoOutputFormat.SelectedIndex = (int)this.m_video_format;
 
             m_video_resolution = Form1.VideoResolution.vr640x480;
             this.comboBoxVideoResolution.SelectedIndex = (int)this.m_video_resolution;
@@ -168,7 +168,7 @@ namespace WindowsFormsApp1
         private void pS3DivXHD720pVideoaviToolStripMenuItem_Click(object sender, EventArgs e)
         {
             m_video_format = Form1.VideoFormat.vfAVI;
-            this.comboBoxVideoOutputFotmat.SelectedIndex = (int)this.m_video_format;
+            this.comboBoxVideoOutputFormat.SelectedIndex = (int)this.m_video_format;
 
             m_video_resolution = Form1.VideoResolution.vr1280x720;
             this.comboBoxVideoResolution.SelectedIndex = (int)this.m_video_resolution;
@@ -214,7 +214,7 @@ namespace WindowsFormsApp1
         private void pS3DivXHD1080pVideoaviToolStripMenuItem_Click(object sender, EventArgs e)
         {
             m_video_format = Form1.VideoFormat.vfAVI;
-            this.comboBoxVideoOutputFotmat.SelectedIndex = (int)this.m_video_format;
+            this.comboBoxVideoOutputFormat.SelectedIndex = (int)this.m_video_format;
 
             m_video_resolution = Form1.VideoResolution.vr1920x1080;
             this.comboBoxVideoResolution.SelectedIndex = (int)this.m_video_resolution;
@@ -260,7 +260,7 @@ namespace WindowsFormsApp1
         private void xboxWMVVideowmvToolStripMenuItem_Click(object sender, EventArgs e)
         {
             m_video_format = Form1.VideoFormat.vfWMV;
-            this.comboBoxVideoOutputFotmat.SelectedIndex = (int)this.m_video_format;
+            this.comboBoxVideoOutputFormat.SelectedIndex = (int)this.m_video_format;
 
             m_video_resolution = Form1.VideoResolution.vr640x480;
             this.comboBoxVideoResolution.SelectedIndex = (int)this.m_video_resolution;
@@ -307,7 +307,7 @@ namespace WindowsFormsApp1
         private void xboxWMVHD720pVideowmvToolStripMenuItem_Click(object sender, EventArgs e)
         {
             m_video_format = Form1.VideoFormat.vfWMV;
-            this.comboBoxVideoOutputFotmat.SelectedIndex = (int)this.m_video_format;
+            this.comboBoxVideoOutputFormat.SelectedIndex = (int)this.m_video_format;
 
             m_video_resolution = Form1.VideoResolution.vr1280x720;
             this.comboBoxVideoResolution.SelectedIndex = (int)this.m_video_resolution;
@@ -352,7 +352,7 @@ namespace WindowsFormsApp1
         private void xboxWMVHD1080pVideowmvToolStripMenuItem_Click(object sender, EventArgs e)
         {
             m_video_format = Form1.VideoFormat.vfWMV;
-            this.comboBoxVideoOutputFotmat.SelectedIndex = (int)this.m_video_format;
+            this.comboBoxVideoOutputFormat.SelectedIndex = (int)this.m_video_format;
 
             m_video_resolution = Form1.VideoResolution.vr1920x1080;
             this.comboBoxVideoResolution.SelectedIndex = (int)this.m_video_resolution;
@@ -398,7 +398,7 @@ namespace WindowsFormsApp1
         private void xboxH264AVCVideomp4ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             m_video_format = Form1.VideoFormat.vfMP4;
-            this.comboBoxVideoOutputFotmat.SelectedIndex = (int)this.m_video_format;
+            this.comboBoxVideoOutputFormat.SelectedIndex = (int)this.m_video_format;
 
             m_video_resolution = Form1.VideoResolution.vr640x480;
             this.comboBoxVideoResolution.SelectedIndex = (int)this.m_video_resolution;
@@ -444,7 +444,7 @@ namespace WindowsFormsApp1
         private void xboxH264AVCHD720pVideomp4ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             m_video_format = Form1.VideoFormat.vfMP4;
-            this.comboBoxVideoOutputFotmat.SelectedIndex = (int)this.m_video_format;
+            this.comboBoxVideoOutputFormat.SelectedIndex = (int)this.m_video_format;
 
             m_video_resolution = Form1.VideoResolution.vr1280x720;
             this.comboBoxVideoResolution.SelectedIndex = (int)this.m_video_resolution;
@@ -490,7 +490,7 @@ namespace WindowsFormsApp1
         private void xboxH264AVCHD1080pVideomp4ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             m_video_format = Form1.VideoFormat.vfMP4;
-            this.comboBoxVideoOutputFotmat.SelectedIndex = (int)this.m_video_format;
+            this.comboBoxVideoOutputFormat.SelectedIndex = (int)this.m_video_format;
 
             m_video_resolution = Form1.VideoResolution.vr1920x1080;
             this.comboBoxVideoResolution.SelectedIndex = (int)this.m_video_resolution;
@@ -536,7 +536,7 @@ namespace WindowsFormsApp1
         private void xboxDivXVideoaviToolStripMenuItem_Click(object sender, EventArgs e)
         {
             m_video_format = Form1.VideoFormat.vfAVI;
-            this.comboBoxVideoOutputFotmat.SelectedIndex = (int)this.m_video_format;
+            this.comboBoxVideoOutputFormat.SelectedIndex = (int)this.m_video_format;
 
             m_video_resolution = Form1.VideoResolution.vr640x480;
             this.comboBoxVideoResolution.SelectedIndex = (int)this.m_video_resolution;
@@ -582,7 +582,7 @@ namespace WindowsFormsApp1
         private void xboxDivXHD720pVideoaviToolStripMenuItem_Click(object sender, EventArgs e)
         {
             m_video_format = Form1.VideoFormat.vfAVI;
-            this.comboBoxVideoOutputFotmat.SelectedIndex = (int)this.m_video_format;
+            this.comboBoxVideoOutputFormat.SelectedIndex = (int)this.m_video_format;
 
             m_video_resolution = Form1.VideoResolution.vr1280x720;
             this.comboBoxVideoResolution.SelectedIndex = (int)this.m_video_resolution;
@@ -628,7 +628,7 @@ namespace WindowsFormsApp1
         private void xboxDivXHD1080pVideoaviToolStripMenuItem_Click(object sender, EventArgs e)
         {
             m_video_format = Form1.VideoFormat.vfAVI;
-            this.comboBoxVideoOutputFotmat.SelectedIndex = (int)this.m_video_format;
+            this.comboBoxVideoOutputFormat.SelectedIndex = (int)this.m_video_format;
 
             m_video_resolution = Form1.VideoResolution.vr1920x1080;
             this.comboBoxVideoResolution.SelectedIndex = (int)this.m_video_resolution;
@@ -674,7 +674,7 @@ namespace WindowsFormsApp1
         private void zuneVideowmvToolStripMenuItem_Click(object sender, EventArgs e)
         {
             m_video_format = Form1.VideoFormat.vfWMV;
-            this.comboBoxVideoOutputFotmat.SelectedIndex = (int)this.m_video_format;
+            this.comboBoxVideoOutputFormat.SelectedIndex = (int)this.m_video_format;
 
             m_video_resolution = Form1.VideoResolution.vr640x480;
             this.comboBoxVideoResolution.SelectedIndex = (int)this.m_video_resolution;

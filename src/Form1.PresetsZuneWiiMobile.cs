@@ -30,7 +30,7 @@ namespace WindowsFormsApp1
         /// SelectedIndex to a value at or above Items.Count throws ArgumentOutOfRangeException, and
         /// so does a value below -1.
         /// </summary>
-        private ComboBox comboBoxVideoOutputFotmat;
+        private ComboBox comboBoxVideoOutputFormat;
         private ComboBox comboBoxVideoQuality;
         private ComboBox comboBoxVideoNorm;
         private ComboBox comboBoxVideoAspectRatio;
@@ -58,7 +58,7 @@ namespace WindowsFormsApp1
             this.m_video_format = VideoFormat.vfWMV;
             // The enum is used directly as a position in the list. For example, if vfWMV had the
             // underlying value 2, the third item of the format box would be selected.
-            this.comboBoxVideoOutputFotmat.SelectedIndex = (int) this.m_video_format;
+            this.comboBoxVideoOutputFormat.SelectedIndex = (int) this.m_video_format;
             this.m_video_resolution = VideoResolution.vr640x480;
             this.comboBoxVideoResolution.SelectedIndex = (int) this.m_video_resolution;
             this.m_video_bitrate = VideoBitRate.vbrKeepOriginal;
@@ -98,7 +98,7 @@ namespace WindowsFormsApp1
         private void zune576pVideoForPALTVwmvToolStripMenuItem_Click(object sender, EventArgs e)
         {
             this.m_video_format = VideoFormat.vfWMV;
-            this.comboBoxVideoOutputFotmat.SelectedIndex = (int) this.m_video_format;
+            this.comboBoxVideoOutputFormat.SelectedIndex = (int) this.m_video_format;
             this.m_video_resolution = VideoResolution.vr720x576;
             this.comboBoxVideoResolution.SelectedIndex = (int) this.m_video_resolution;
             this.m_video_bitrate = VideoBitRate.vbrKeepOriginal;
@@ -132,7 +132,7 @@ namespace WindowsFormsApp1
         private void zuneHDVideowmvToolStripMenuItem_Click(object sender, EventArgs e)
         {
             this.m_video_format = VideoFormat.vfWMV;
-            this.comboBoxVideoOutputFotmat.SelectedIndex = (int) this.m_video_format;
+            this.comboBoxVideoOutputFormat.SelectedIndex = (int) this.m_video_format;
             this.m_video_resolution = VideoResolution.vr640x480;
             this.comboBoxVideoResolution.SelectedIndex = (int) this.m_video_resolution;
             this.m_video_bitrate = VideoBitRate.vbrKeepOriginal;
@@ -169,7 +169,7 @@ namespace WindowsFormsApp1
         private void zuneHD480pVideoForNTSCTVwmvToolStripMenuItem_Click(object sender, EventArgs e)
         {
             this.m_video_format = VideoFormat.vfWMV;
-            this.comboBoxVideoOutputFotmat.SelectedIndex = (int) this.m_video_format;
+            this.comboBoxVideoOutputFormat.SelectedIndex = (int) this.m_video_format;
             this.m_video_resolution = VideoResolution.vr640x480;
             this.comboBoxVideoResolution.SelectedIndex = (int) this.m_video_resolution;
             this.m_video_bitrate = VideoBitRate.vbrKeepOriginal;
@@ -202,7 +202,7 @@ namespace WindowsFormsApp1
         private void zuneHD576pVideoForPALTVwmvToolStripMenuItem_Click(object sender, EventArgs e)
         {
             this.m_video_format = VideoFormat.vfWMV;
-            this.comboBoxVideoOutputFotmat.SelectedIndex = (int) this.m_video_format;
+            this.comboBoxVideoOutputFormat.SelectedIndex = (int) this.m_video_format;
             this.m_video_resolution = VideoResolution.vr720x576;
             this.comboBoxVideoResolution.SelectedIndex = (int) this.m_video_resolution;
             this.m_video_bitrate = VideoBitRate.vbrKeepOriginal;
@@ -237,7 +237,7 @@ namespace WindowsFormsApp1
         private void zuneHD720pVideoForHDTVOutwmvToolStripMenuItem_Click(object sender, EventArgs e)
         {
             this.m_video_format = VideoFormat.vfWMV;
-            this.comboBoxVideoOutputFotmat.SelectedIndex = (int) this.m_video_format;
+            this.comboBoxVideoOutputFormat.SelectedIndex = (int) this.m_video_format;
             this.m_video_resolution = VideoResolution.vr1280x720;
             this.comboBoxVideoResolution.SelectedIndex = (int) this.m_video_resolution;
             this.m_video_bitrate = VideoBitRate.vbrKeepOriginal;
@@ -271,7 +271,7 @@ namespace WindowsFormsApp1
         private void wiiAVIVideoaviToolStripMenuItem_Click(object sender, EventArgs e)
         {
             this.m_video_format = VideoFormat.vfAVI;
-            this.comboBoxVideoOutputFotmat.SelectedIndex = (int) this.m_video_format;
+            this.comboBoxVideoOutputFormat.SelectedIndex = (int) this.m_video_format;
             this.m_video_resolution = VideoResolution.vr640x480;
             this.comboBoxVideoResolution.SelectedIndex = (int) this.m_video_resolution;
             this.m_video_bitrate = VideoBitRate.vbrKeepOriginal;
@@ -304,7 +304,7 @@ namespace WindowsFormsApp1
         private void wiiMOVVideomovToolStripMenuItem_Click(object sender, EventArgs e)
         {
             this.m_video_format = VideoFormat.vfMOV;
-            this.comboBoxVideoOutputFotmat.SelectedIndex = (int) this.m_video_format;
+            this.comboBoxVideoOutputFormat.SelectedIndex = (int) this.m_video_format;
             this.m_video_resolution = VideoResolution.vr640x480;
             this.comboBoxVideoResolution.SelectedIndex = (int) this.m_video_resolution;
             this.m_video_bitrate = VideoBitRate.vbrKeepOriginal;
@@ -338,7 +338,7 @@ namespace WindowsFormsApp1
         private void windowsMobileQVGAVideomp4ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             this.m_video_format = VideoFormat.vfMP4;
-            this.comboBoxVideoOutputFotmat.SelectedIndex = (int) this.m_video_format;
+            this.comboBoxVideoOutputFormat.SelectedIndex = (int) this.m_video_format;
             this.m_video_resolution = VideoResolution.vr320x240;
             this.comboBoxVideoResolution.SelectedIndex = (int) this.m_video_resolution;
             this.m_video_bitrate = VideoBitRate.vbrKeepOriginal;
@@ -373,7 +373,7 @@ namespace WindowsFormsApp1
         private void windowsMobileVGAVideomp4ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             this.m_video_format = VideoFormat.vfMP4;
-            this.comboBoxVideoOutputFotmat.SelectedIndex = (int) this.m_video_format;
+            this.comboBoxVideoOutputFormat.SelectedIndex = (int) this.m_video_format;
             this.m_video_resolution = VideoResolution.vr640x480;
             this.comboBoxVideoResolution.SelectedIndex = (int) this.m_video_resolution;
             this.m_video_bitrate = VideoBitRate.vbrKeepOriginal;
@@ -406,7 +406,7 @@ namespace WindowsFormsApp1
         private void windowsMobileWVGAVideomp4ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             this.m_video_format = VideoFormat.vfMP4;
-            this.comboBoxVideoOutputFotmat.SelectedIndex = (int) this.m_video_format;
+            this.comboBoxVideoOutputFormat.SelectedIndex = (int) this.m_video_format;
             this.m_video_resolution = VideoResolution.vr852x480;
             this.comboBoxVideoResolution.SelectedIndex = (int) this.m_video_resolution;
             this.m_video_bitrate = VideoBitRate.vbrKeepOriginal;
@@ -440,7 +440,7 @@ namespace WindowsFormsApp1
         private void blackBerryMobilePhoneVideomp4ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             this.m_video_format = VideoFormat.vfMP4;
-            this.comboBoxVideoOutputFotmat.SelectedIndex = (int) this.m_video_format;
+            this.comboBoxVideoOutputFormat.SelectedIndex = (int) this.m_video_format;
             this.m_video_resolution = VideoResolution.vr640x480;
             this.comboBoxVideoResolution.SelectedIndex = (int) this.m_video_resolution;
             this.m_video_bitrate = VideoBitRate.vbrKeepOriginal;
@@ -474,7 +474,7 @@ namespace WindowsFormsApp1
         private void nokiaMobilePhoneVideomp4ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             this.m_video_format = VideoFormat.vfMP4;
-            this.comboBoxVideoOutputFotmat.SelectedIndex = (int) this.m_video_format;
+            this.comboBoxVideoOutputFormat.SelectedIndex = (int) this.m_video_format;
             this.m_video_resolution = VideoResolution.vr640x480;
             this.comboBoxVideoResolution.SelectedIndex = (int) this.m_video_resolution;
             this.m_video_bitrate = VideoBitRate.vbrKeepOriginal;
@@ -507,7 +507,7 @@ namespace WindowsFormsApp1
         private void googleAndroidVideomp4ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             this.m_video_format = VideoFormat.vfMP4;
-            this.comboBoxVideoOutputFotmat.SelectedIndex = (int) this.m_video_format;
+            this.comboBoxVideoOutputFormat.SelectedIndex = (int) this.m_video_format;
             this.m_video_resolution = VideoResolution.vr640x480;
             this.comboBoxVideoResolution.SelectedIndex = (int) this.m_video_resolution;
             this.m_video_bitrate = VideoBitRate.vbrKeepOriginal;
@@ -540,7 +540,7 @@ namespace WindowsFormsApp1
         private void nexusOneVideomp4ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             this.m_video_format = VideoFormat.vfMP4;
-            this.comboBoxVideoOutputFotmat.SelectedIndex = (int) this.m_video_format;
+            this.comboBoxVideoOutputFormat.SelectedIndex = (int) this.m_video_format;
             this.m_video_resolution = VideoResolution.vr640x480;
             this.comboBoxVideoResolution.SelectedIndex = (int) this.m_video_resolution;
             this.m_video_bitrate = VideoBitRate.vbrKeepOriginal;

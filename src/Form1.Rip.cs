@@ -183,7 +183,7 @@ namespace WindowsFormsApp1
 
             
 
-            iformatvideooutputotmat = comboBoxVideoOutputFotmat.SelectedIndex;
+            iformatvideooutputotmat = comboBoxVideoOutputFormat.SelectedIndex;
 
 
                 // The combo index is used directly as a VideoFormat value, so the combo's item
@@ -193,55 +193,55 @@ namespace WindowsFormsApp1
 
 
 
-            string sExtention = "";
+            string sExtension = "";
 
             switch ((VideoFormat)iFormat)
             {
                 case VideoFormat.vfAVI:
-                    sExtention = ".avi";
+                    sExtension = ".avi";
                     break;
                 case VideoFormat.vfMPG:
-                    sExtention = ".mpg";
+                    sExtension = ".mpg";
                     break;
                 case VideoFormat.vfMP4:
-                    sExtention = ".mp4";
+                    sExtension = ".mp4";
                     break;
                  case VideoFormat.vfWMV:
-                    sExtention = ".wmv";
+                    sExtension = ".wmv";
                     break;
                 case VideoFormat.vfMKV:
-                    sExtention = ".mkv";
+                    sExtension = ".mkv";
                     break;
                 case VideoFormat.vfMOV:
-                    sExtention = ".mov";
+                    sExtension = ".mov";
                     break;
                 case VideoFormat.vfFLV:
-                    sExtention = ".flv";
+                    sExtension = ".flv";
                     break;
                 case VideoFormat.vfMP3:
-                    sExtention = ".mp3";
+                    sExtension = ".mp3";
                     break;
                 case VideoFormat.vfM4A:
-                    sExtention = ".m4a";
+                    sExtension = ".m4a";
                     break;
                 case VideoFormat.vfCAF:
-                    sExtention = ".caf";
+                    sExtension = ".caf";
                     break;
                 case VideoFormat.vfAIF:
-                    sExtention = ".aif";
+                    sExtension = ".aif";
                     break;
                 case VideoFormat.vfOGG:
-                    sExtention = ".ogg";
+                    sExtension = ".ogg";
                     break;
                 case VideoFormat.vfFLAC:
-                    sExtention = ".flac";
+                    sExtension = ".flac";
                     break;
                 case VideoFormat.vfWAV:
-                    sExtention = ".wav";
+                    sExtension = ".wav";
                     break;
 
                  case VideoFormat.vfAAC:
-                    sExtention = ".aac";
+                    sExtension = ".aac";
                     break;
 
 
@@ -255,7 +255,7 @@ namespace WindowsFormsApp1
 
             // Output is <folder>\<chapter name>_<timestamp><extension>. The millisecond timestamp
             // gives repeated rips of one chapter different names.
-            string sDestinationFile = string.Format("{0}\\{1}_{2}{3}", s_Output_Folder, DVDVOB1.sNameOfDestFile, sDateTime, sExtention);
+            string sDestinationFile = string.Format("{0}\\{1}_{2}{3}", s_Output_Folder, DVDVOB1.sNameOfDestFile, sDateTime, sExtension);
 
 
             int iindex = 0;
@@ -442,17 +442,17 @@ namespace WindowsFormsApp1
 
 
 
-                int iindexsubstitleselected = comboBoxSubtitle.SelectedIndex;
+                int iindexsubtitleselected = comboBoxSubtitle.SelectedIndex;
 
                         // Subtitle item 0 is the no-subtitle entry, so item n maps to stream n-1.
                         // Subtitles are added only for format index 4, and they are copied without
                         // re-encoding.
-                        if (iindexsubstitleselected > 0)
+                        if (iindexsubtitleselected > 0)
                         {
                             if ((int)iFormat == 4)
                             {
 
-                                Form1.SubtitleStream SubtitleStream1 = DVDSegment1.arraySubtitleStream.ElementAt(iindexsubstitleselected - 1);
+                                Form1.SubtitleStream SubtitleStream1 = DVDSegment1.arraySubtitleStream.ElementAt(iindexsubtitleselected - 1);
 
 
                                 sBuffer = " -map ";
@@ -1308,7 +1308,7 @@ namespace WindowsFormsApp1
             dlg.fEffectHue = fEffectHue;
             dlg.s_Movies_Path = s_Movies_Path;
             dlg.s_Temp_Path = s_Temp_Path;
-            dlg.s_Tumbnails_Path = s_Tumbnails_Path;
+            dlg.s_Thumbnails_Path = s_Thumbnails_Path;
             dlg.b_Apply_Effects = b_Apply_Effects;
 
 
@@ -1908,22 +1908,22 @@ namespace WindowsFormsApp1
         private void toolStripMenuItem2_Click(object sender, EventArgs e)
         {
             // Presets only pick an output format index, and every other setting stays as it was.
-            comboBoxVideoOutputFotmat.SelectedIndex = 0;
+            comboBoxVideoOutputFormat.SelectedIndex = 0;
         }
 
         private void toolStripMenuItem3_Click(object sender, EventArgs e)
         {
-            comboBoxVideoOutputFotmat.SelectedIndex = 2;
+            comboBoxVideoOutputFormat.SelectedIndex = 2;
         }
 
         private void toolStripMenuItem4_Click(object sender, EventArgs e)
         {
-            comboBoxVideoOutputFotmat.SelectedIndex = 3;
+            comboBoxVideoOutputFormat.SelectedIndex = 3;
         }
 
         private void toolStripMenuItem5_Click(object sender, EventArgs e)
         {
-            comboBoxVideoOutputFotmat.SelectedIndex = 4;
+            comboBoxVideoOutputFormat.SelectedIndex = 4;
         }
     }
 }

@@ -93,12 +93,12 @@ namespace WindowsFormsApp1
             s_Temp_Path = string.Format("{0}", Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\DVD RipR\\Temp\\");
             s_Movies_Path = string.Format("{0}", Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\DVD RipR\\Movies\\");
             s_Pictures_Path = string.Format("{0}", Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\DVD RipR\\Pictures\\");
-            s_Tumbnails_Path = string.Format("{0}", Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\DVD RipR\\Thumbnails\\");
+            s_Thumbnails_Path = string.Format("{0}", Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\DVD RipR\\Thumbnails\\");
 
             // Temp and Thumbnails are emptied on every start. Movies and Pictures are not: they
             // are the default output and pictures folders, and hold the user's rips and snapshots.
             RemoveAllFilesInAFolder(s_Temp_Path);
-            RemoveAllFilesInAFolder(s_Tumbnails_Path);
+            RemoveAllFilesInAFolder(s_Thumbnails_Path);
 
             // "-1" marks an output folder that has never been chosen. On that first run the Movies
             // folder becomes the default and is saved at once, so the sentinel is not seen again.
@@ -131,7 +131,7 @@ namespace WindowsFormsApp1
             // -1, so setting index 0 raises SelectedIndexChanged for any handler already attached.
             // That happens after the paths and lists above are in place. Setting index 0 on a
             // combo with no items throws ArgumentOutOfRangeException.
-            this.comboBoxVideoOutputFotmat.SelectedIndex = 0;
+            this.comboBoxVideoOutputFormat.SelectedIndex = 0;
             this.comboBoxVideoResolution.SelectedIndex = 0;
             this.comboBoxVideoEncoder.SelectedIndex = 0;
             this.comboBoxVideoFrameRate.SelectedIndex = 0;
@@ -201,7 +201,7 @@ namespace WindowsFormsApp1
         /// Loaded from and saved to user settings, like s_Output_Folder.
         /// </summary>
         public string s_Pictures_Folder;
-        public string s_Tumbnails_Path;
+        public string s_Thumbnails_Path;
         public string s_Settings_File;
         public string sCurrentPathToThumbnail;
         public int i_Current_VOB_Duration_In_Seconds;

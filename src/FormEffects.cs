@@ -20,7 +20,7 @@ namespace WindowsFormsApp1
         public float fEffectHue;
         public string s_Movies_Path;
         public string s_Temp_Path;
-        public string s_Tumbnails_Path;
+        public string s_Thumbnails_Path;
         public bool b_Apply_Effects;
 
         private Bitmap bmpThumbnail;

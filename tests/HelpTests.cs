@@ -31,7 +31,7 @@ namespace WindowsFormsApp1.Tests
                     Assert.False(Properties.Settings.Default.bShowMKVOnlyMessage);
                     Assert.Empty(Harness.Answer(() => subtitles.SelectedIndex = 1));
 
-                    Harness.Get<ComboBox>(form, "comboBoxVideoOutputFotmat").Text = "MKV";
+                    Harness.Get<ComboBox>(form, "comboBoxVideoOutputFormat").Text = "MKV";
                     Assert.StartsWith("dvd_subtitle|", Harness.Probe(Harness.Rip(form)).Last());
                 }
             }

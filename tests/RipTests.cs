@@ -57,7 +57,7 @@ namespace WindowsFormsApp1.Tests
         {
             using (Form1 form = Harness.NewFormWithDvd())
             {
-                Harness.Get<ComboBox>(form, "comboBoxVideoOutputFotmat").Text = "MKV";
+                Harness.Get<ComboBox>(form, "comboBoxVideoOutputFormat").Text = "MKV";
                 Harness.Get<ComboBox>(form, "comboBoxVideoResolution").Text = "320x240";
                 Harness.Get<ComboBox>(form, "comboBoxVideoBitrate").Text = "500k";
                 Harness.Get<ComboBox>(form, "comboBoxAudioChannels").Text = "5.1";

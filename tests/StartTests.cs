@@ -65,7 +65,7 @@ namespace WindowsFormsApp1.Tests
         {
             using (Form1 form = Harness.NewForm())
             {
-                string[] lists = { "comboBoxVideoOutputFotmat", "comboBoxVideoResolution", "comboBoxVideoBitrate", "comboBoxVideoEncoder", "comboBoxVideoFrameRate",
+                string[] lists = { "comboBoxVideoOutputFormat", "comboBoxVideoResolution", "comboBoxVideoBitrate", "comboBoxVideoEncoder", "comboBoxVideoFrameRate",
                     "comboBoxVideoAspectRatio", "comboBoxVideoNorm", "comboBoxVideoQuality", "comboBoxAudioChannels", "comboBoxAudioBitRate",
                     "comboBoxAudioEncoder", "comboBoxAudioSampleRate", "comboBoxAudioVolume" };
                 foreach (string n in lists)
