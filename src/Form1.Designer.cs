@@ -74,14 +74,14 @@ namespace WindowsFormsApp1
             this.timerSelectFirstRow = new System.Windows.Forms.Timer(this.components);
             this.contextMenuStripVideoTarget = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.GenericAudio = new System.Windows.Forms.ToolStripMenuItem();
-            this.test1 = new System.Windows.Forms.ToolStripMenuItem();
-            this.mP4MPEG4Videomp4ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.wMVWindowsMediaVideowmvToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.mP3Audiomp3ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.m4AAudiom4aToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.cAFAudiocafToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
-            this.mKVMatroskaVideomkvToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.mOVQuickTimeMoviemovToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.mPEG2VideompgToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.vCDVideoNTSCmpgToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.aIFAudioaifToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.fLACAudioflacToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.wAVAudiowavToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.aACAudioaacToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.YouTubeVideo = new System.Windows.Forms.ToolStripMenuItem();
             this.youTubeVideomp4ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.youTube240pVideomp4ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -893,71 +893,71 @@ namespace WindowsFormsApp1
             // GenericAudio
             // 
             this.GenericAudio.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.test1,
-            this.mP4MPEG4Videomp4ToolStripMenuItem,
-            this.wMVWindowsMediaVideowmvToolStripMenuItem,
+            this.mP3Audiomp3ToolStripMenuItem,
+            this.m4AAudiom4aToolStripMenuItem,
+            this.cAFAudiocafToolStripMenuItem,
             this.toolStripSeparator1,
-            this.mKVMatroskaVideomkvToolStripMenuItem,
-            this.mOVQuickTimeMoviemovToolStripMenuItem,
-            this.mPEG2VideompgToolStripMenuItem,
-            this.vCDVideoNTSCmpgToolStripMenuItem});
+            this.aIFAudioaifToolStripMenuItem,
+            this.fLACAudioflacToolStripMenuItem,
+            this.wAVAudiowavToolStripMenuItem,
+            this.aACAudioaacToolStripMenuItem});
             this.GenericAudio.Name = "GenericAudio";
             this.GenericAudio.Size = new System.Drawing.Size(260, 22);
             this.GenericAudio.Text = "Generic Audio";
             // 
-            // test1
+            // mP3Audiomp3ToolStripMenuItem
             // 
-            this.test1.Name = "test1";
-            this.test1.Size = new System.Drawing.Size(260, 22);
-            this.test1.Text = "MP3 Audio (*.mp3)";
-            this.test1.Click += new System.EventHandler(this.test1_Click);
+            this.mP3Audiomp3ToolStripMenuItem.Name = "mP3Audiomp3ToolStripMenuItem";
+            this.mP3Audiomp3ToolStripMenuItem.Size = new System.Drawing.Size(260, 22);
+            this.mP3Audiomp3ToolStripMenuItem.Text = "MP3 Audio (*.mp3)";
+            this.mP3Audiomp3ToolStripMenuItem.Click += new System.EventHandler(this.mP3Audiomp3ToolStripMenuItem_Click);
             // 
-            // mP4MPEG4Videomp4ToolStripMenuItem
+            // m4AAudiom4aToolStripMenuItem
             // 
-            this.mP4MPEG4Videomp4ToolStripMenuItem.Name = "mP4MPEG4Videomp4ToolStripMenuItem";
-            this.mP4MPEG4Videomp4ToolStripMenuItem.Size = new System.Drawing.Size(260, 22);
-            this.mP4MPEG4Videomp4ToolStripMenuItem.Text = "M4A Audio (*.m4a)";
-            this.mP4MPEG4Videomp4ToolStripMenuItem.Click += new System.EventHandler(this.mP4MPEG4Videomp4ToolStripMenuItem_Click);
+            this.m4AAudiom4aToolStripMenuItem.Name = "m4AAudiom4aToolStripMenuItem";
+            this.m4AAudiom4aToolStripMenuItem.Size = new System.Drawing.Size(260, 22);
+            this.m4AAudiom4aToolStripMenuItem.Text = "M4A Audio (*.m4a)";
+            this.m4AAudiom4aToolStripMenuItem.Click += new System.EventHandler(this.m4AAudiom4aToolStripMenuItem_Click);
             // 
-            // wMVWindowsMediaVideowmvToolStripMenuItem
+            // cAFAudiocafToolStripMenuItem
             // 
-            this.wMVWindowsMediaVideowmvToolStripMenuItem.Name = "wMVWindowsMediaVideowmvToolStripMenuItem";
-            this.wMVWindowsMediaVideowmvToolStripMenuItem.Size = new System.Drawing.Size(260, 22);
-            this.wMVWindowsMediaVideowmvToolStripMenuItem.Text = "CAF Audio (*.caf)";
-            this.wMVWindowsMediaVideowmvToolStripMenuItem.Click += new System.EventHandler(this.wMVWindowsMediaVideowmvToolStripMenuItem_Click);
+            this.cAFAudiocafToolStripMenuItem.Name = "cAFAudiocafToolStripMenuItem";
+            this.cAFAudiocafToolStripMenuItem.Size = new System.Drawing.Size(260, 22);
+            this.cAFAudiocafToolStripMenuItem.Text = "CAF Audio (*.caf)";
+            this.cAFAudiocafToolStripMenuItem.Click += new System.EventHandler(this.cAFAudiocafToolStripMenuItem_Click);
             // 
             // toolStripSeparator1
             // 
             this.toolStripSeparator1.Name = "toolStripSeparator1";
             this.toolStripSeparator1.Size = new System.Drawing.Size(257, 6);
             // 
-            // mKVMatroskaVideomkvToolStripMenuItem
+            // aIFAudioaifToolStripMenuItem
             // 
-            this.mKVMatroskaVideomkvToolStripMenuItem.Name = "mKVMatroskaVideomkvToolStripMenuItem";
-            this.mKVMatroskaVideomkvToolStripMenuItem.Size = new System.Drawing.Size(260, 22);
-            this.mKVMatroskaVideomkvToolStripMenuItem.Text = "AIF Audio (*.aif)";
-            this.mKVMatroskaVideomkvToolStripMenuItem.Click += new System.EventHandler(this.mKVMatroskaVideomkvToolStripMenuItem_Click);
+            this.aIFAudioaifToolStripMenuItem.Name = "aIFAudioaifToolStripMenuItem";
+            this.aIFAudioaifToolStripMenuItem.Size = new System.Drawing.Size(260, 22);
+            this.aIFAudioaifToolStripMenuItem.Text = "AIF Audio (*.aif)";
+            this.aIFAudioaifToolStripMenuItem.Click += new System.EventHandler(this.aIFAudioaifToolStripMenuItem_Click);
             // 
-            // mOVQuickTimeMoviemovToolStripMenuItem
+            // fLACAudioflacToolStripMenuItem
             // 
-            this.mOVQuickTimeMoviemovToolStripMenuItem.Name = "mOVQuickTimeMoviemovToolStripMenuItem";
-            this.mOVQuickTimeMoviemovToolStripMenuItem.Size = new System.Drawing.Size(260, 22);
-            this.mOVQuickTimeMoviemovToolStripMenuItem.Text = "FLAC Audio (*.flac)";
-            this.mOVQuickTimeMoviemovToolStripMenuItem.Click += new System.EventHandler(this.mOVQuickTimeMoviemovToolStripMenuItem_Click);
+            this.fLACAudioflacToolStripMenuItem.Name = "fLACAudioflacToolStripMenuItem";
+            this.fLACAudioflacToolStripMenuItem.Size = new System.Drawing.Size(260, 22);
+            this.fLACAudioflacToolStripMenuItem.Text = "FLAC Audio (*.flac)";
+            this.fLACAudioflacToolStripMenuItem.Click += new System.EventHandler(this.fLACAudioflacToolStripMenuItem_Click);
             // 
-            // mPEG2VideompgToolStripMenuItem
+            // wAVAudiowavToolStripMenuItem
             // 
-            this.mPEG2VideompgToolStripMenuItem.Name = "mPEG2VideompgToolStripMenuItem";
-            this.mPEG2VideompgToolStripMenuItem.Size = new System.Drawing.Size(260, 22);
-            this.mPEG2VideompgToolStripMenuItem.Text = "WAV Audio (*.wav)";
-            this.mPEG2VideompgToolStripMenuItem.Click += new System.EventHandler(this.mPEG2VideompgToolStripMenuItem_Click);
+            this.wAVAudiowavToolStripMenuItem.Name = "wAVAudiowavToolStripMenuItem";
+            this.wAVAudiowavToolStripMenuItem.Size = new System.Drawing.Size(260, 22);
+            this.wAVAudiowavToolStripMenuItem.Text = "WAV Audio (*.wav)";
+            this.wAVAudiowavToolStripMenuItem.Click += new System.EventHandler(this.wAVAudiowavToolStripMenuItem_Click);
             // 
-            // vCDVideoNTSCmpgToolStripMenuItem
+            // aACAudioaacToolStripMenuItem
             // 
-            this.vCDVideoNTSCmpgToolStripMenuItem.Name = "vCDVideoNTSCmpgToolStripMenuItem";
-            this.vCDVideoNTSCmpgToolStripMenuItem.Size = new System.Drawing.Size(260, 22);
-            this.vCDVideoNTSCmpgToolStripMenuItem.Text = "AAC Audio (*.aac)";
-            this.vCDVideoNTSCmpgToolStripMenuItem.Click += new System.EventHandler(this.vCDVideoNTSCmpgToolStripMenuItem_Click);
+            this.aACAudioaacToolStripMenuItem.Name = "aACAudioaacToolStripMenuItem";
+            this.aACAudioaacToolStripMenuItem.Size = new System.Drawing.Size(260, 22);
+            this.aACAudioaacToolStripMenuItem.Text = "AAC Audio (*.aac)";
+            this.aACAudioaacToolStripMenuItem.Click += new System.EventHandler(this.aACAudioaacToolStripMenuItem_Click);
             // 
             // YouTubeVideo
             // 

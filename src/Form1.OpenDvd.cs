@@ -52,12 +52,12 @@ namespace WindowsFormsApp1
 
                 // These locals shadow the form fields of the same name. Title and chapter here are
                 // 1-based file numbers, as in VTS_{title:00}_{chapter}.VOB.
-                int i_Current_Disc = 1;
+                int i_Current_Title = 1;
                 int i_Current_Chapter = 1;
                 LinkedList<string> arrayVOBAsset = new LinkedList<string>();
-                int i_Missing = 0;
+                int i_Found_Chapters = 0;
                 bool b_Missing = false;
-                bool b_Next_Disc = false;
+                bool b_Next_Title = false;
                 int j;
                 DVDVOB vob;
                 string sPath, s_Duration;
@@ -70,25 +70,25 @@ namespace WindowsFormsApp1
                 // closes title 1, and a missing VTS_02_1 ends the scan.
                 while (true)
                 {
-                    sFullPath = String.Format("{0}VTS_{1:00}_{2}.VOB", sDVDPath, i_Current_Disc, i_Current_Chapter);
+                    sFullPath = String.Format("{0}VTS_{1:00}_{2}.VOB", sDVDPath, i_Current_Title, i_Current_Chapter);
 
                     if (!File.Exists(sFullPath))
                     {
-                        // i_Missing counts the chapters found for the current title. Zero means
-                        // even chapter 1 is missing, so there are no more titles.
-                        if (i_Missing == 0)
+                        // i_Found_Chapters counts the chapters found for the current title. Zero
+                        // means even chapter 1 is missing, so there are no more titles.
+                        if (i_Found_Chapters == 0)
                         {
                             break;
                         }
                         
-                        s_Name = String.Format("DVD_{0:00}_1.VOB", i_Current_Disc);
+                        s_Name = String.Format("DVD_{0:00}_1.VOB", i_Current_Title);
 
                         s = new DVDSegment();
                         s.arrayVOB = new LinkedList<DVDVOB>();
                         s.arrayAudioStream = new LinkedList<AudioStream>();
                         s.arraySubtitleStream = new LinkedList<SubtitleStream>();
 
-                        s.u_Index = i_Current_Disc;
+                        s.u_Index = i_Current_Title;
                         s.s_Name = s_Name;
 
                         // Chapter numbers come from the position in the collected list. A chapter
@@ -100,13 +100,13 @@ namespace WindowsFormsApp1
                             vob = new DVDVOB();
                             vob.sPath = sPath;
                             vob.sFilenameAlone = Get_File_Name_Alone_Without_Ext(sPath);
-                            vob.sCaption = String.Format("Title {0} - Chapter {1}", i_Current_Disc, j + 1);
+                            vob.sCaption = String.Format("Title {0} - Chapter {1}", i_Current_Title, j + 1);
 
                             DateTime n = DateTime.Now;
                             // "hh" is the 12-hour clock, so a morning and an evening load can
                             // produce the same time digits.
                             string date = n.ToString("yyyy_MM_dd_hh_mm_ss");
-                            vob.sNameOfDestFile = String.Format("Title_{0}__Chapter_{1}_{2}", i_Current_Disc, j + 1, date); 
+                            vob.sNameOfDestFile = String.Format("Title_{0}__Chapter_{1}_{2}", i_Current_Title, j + 1, date); 
                             s_Duration = Get_Duration(sPath);
                             // Get_Duration signals failure with "-1" or "-2" instead of a time.
                             // After the message, that chapter is left out of the segment.
@@ -144,11 +144,11 @@ namespace WindowsFormsApp1
                             s.arrayVOB.AddLast(vob);
                         }
 
-                        if (!b_Next_Disc)
+                        if (!b_Next_Title)
                         {
                             // Audio and subtitle tracks are shared by every chapter of the title
                             // and are read from VTS_tt_0.IFO.
-                            string sIFOFile = String.Format("{0}VTS_{1:00}_0.IFO", sDVDPath, i_Current_Disc);
+                            string sIFOFile = String.Format("{0}VTS_{1:00}_0.IFO", sDVDPath, i_Current_Title);
                             if (File.Exists(sIFOFile))
                             {
                                 byte[] b = File.ReadAllBytes(sIFOFile);
@@ -266,13 +266,13 @@ namespace WindowsFormsApp1
                                 // added for it. Its chapters are dropped and the count restarts,
                                 // so the next title is collected from its own chapter 1.
                                 arrayVOBAsset.Clear();
-                                i_Current_Disc++;
+                                i_Current_Title++;
                                 i_Current_Chapter = 1;
-                                i_Missing = 0;
+                                i_Found_Chapters = 0;
                                 continue;
                             }
                         }
-                        b_Next_Disc = true;
+                        b_Next_Title = true;
                         
                         //Remove all entries
                         while(arrayVOBAsset.Count() > 0)
@@ -280,10 +280,10 @@ namespace WindowsFormsApp1
                             arrayVOBAsset.RemoveLast();
                         }
                         arrayDVDSegments.AddLast(s);
-                        i_Current_Disc++;
+                        i_Current_Title++;
                         i_Current_Chapter = 1;
                         b_Missing = true;
-                        b_Next_Disc = false;
+                        b_Next_Title = false;
                     }
                     else
                     {
@@ -293,12 +293,12 @@ namespace WindowsFormsApp1
                     // stays at 1. Otherwise both go up by one.
                     if (b_Missing)
                     {
-                        i_Missing = 0;
+                        i_Found_Chapters = 0;
                         b_Missing = false;
                     }
                     else
                     {
-                        i_Missing++;
+                        i_Found_Chapters++;
                         i_Current_Chapter++;
                     }
                 }

@@ -33,7 +33,7 @@ namespace WindowsFormsApp1
 
         }
 
-        private void test1_Click(object sender, EventArgs e)
+        private void mP3Audiomp3ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             comboBoxVideoOutputFormat.SelectedIndex = 8;
 
@@ -44,32 +44,32 @@ namespace WindowsFormsApp1
             comboBoxVideoOutputFormat.SelectedIndex = 7;
         }
 
-        private void mP4MPEG4Videomp4ToolStripMenuItem_Click(object sender, EventArgs e)
+        private void m4AAudiom4aToolStripMenuItem_Click(object sender, EventArgs e)
         {
             comboBoxVideoOutputFormat.SelectedIndex = 9;
         }
 
-        private void wMVWindowsMediaVideowmvToolStripMenuItem_Click(object sender, EventArgs e)
+        private void cAFAudiocafToolStripMenuItem_Click(object sender, EventArgs e)
         {
             comboBoxVideoOutputFormat.SelectedIndex = 10;
         }
 
-        private void mKVMatroskaVideomkvToolStripMenuItem_Click(object sender, EventArgs e)
+        private void aIFAudioaifToolStripMenuItem_Click(object sender, EventArgs e)
         {
             comboBoxVideoOutputFormat.SelectedIndex = 11;
         }
 
-        private void mOVQuickTimeMoviemovToolStripMenuItem_Click(object sender, EventArgs e)
+        private void fLACAudioflacToolStripMenuItem_Click(object sender, EventArgs e)
         {
             comboBoxVideoOutputFormat.SelectedIndex = 12;
         }
 
-        private void mPEG2VideompgToolStripMenuItem_Click(object sender, EventArgs e)
+        private void wAVAudiowavToolStripMenuItem_Click(object sender, EventArgs e)
         {
             comboBoxVideoOutputFormat.SelectedIndex = 13;
         }
 
-        private void vCDVideoNTSCmpgToolStripMenuItem_Click(object sender, EventArgs e)
+        private void aACAudioaacToolStripMenuItem_Click(object sender, EventArgs e)
         {
             comboBoxVideoOutputFormat.SelectedIndex = 14;
         }

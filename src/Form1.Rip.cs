@@ -281,17 +281,17 @@ namespace WindowsFormsApp1
                 // Start and end seconds come from the percentages, truncated. For example, a 3600
                 // s chapter trimmed 25 to 75 gives start 900 s (00:15:00) and length 1800 s
                 // (00:30:00) for -ss and -t. iduration is kept for the progress timer.
-                int iH = iposStart * i_Current_VOB_Duration_In_Seconds / 100;
-                int iH1 = iposEnd * i_Current_VOB_Duration_In_Seconds / 100;
+                int iStartSeconds = iposStart * i_Current_VOB_Duration_In_Seconds / 100;
+                int iEndSeconds = iposEnd * i_Current_VOB_Duration_In_Seconds / 100;
 
-                iduration = iH1 - iH;
+                iduration = iEndSeconds - iStartSeconds;
 
 
 
                 // Splits seconds into hh:mm:ss. For example, 3725 s gives 01:02:05.
-                int hours = iH / 3600 ;
-                int minutes = ((iH - (hours * 60 * 60)) / 60);
-                int seconds = iH - (hours * 60 * 60) - (minutes * 60);
+                int hours = iStartSeconds / 3600 ;
+                int minutes = ((iStartSeconds - (hours * 60 * 60)) / 60);
+                int seconds = iStartSeconds - (hours * 60 * 60) - (minutes * 60);
 
 
                 string formattedTime = String.Format("{0:00}:{1:00}:{2:00}", hours, minutes, seconds);
@@ -355,10 +355,10 @@ namespace WindowsFormsApp1
                     int iActualWatermarkImageHeight = (int)fActualWatermarkImageHeight;
 
 
-                    Size s123 = new Size(iActualWatermarkImageWidth, iActualWatermarkImageHeight);
+                    Size sizeWatermark = new Size(iActualWatermarkImageWidth, iActualWatermarkImageHeight);
 
 
-                    bmp1 = new Bitmap(imgWatermark, s123);
+                    bmp1 = new Bitmap(imgWatermark, sizeWatermark);
 
 
                     string sDateTimeForWatermark = DateTime.Now.ToString("yyyy-MM-dd-hh-mm-ss-fff");
@@ -1396,12 +1396,12 @@ namespace WindowsFormsApp1
             timerCurrentTime.Enabled = false;
 
            
-            int iCurrentTime1 = (int)(dvdPosition1.ipos * i_Current_VOB_Duration_In_Seconds / 100);
+            int iCurrentTime = (int)(dvdPosition1.ipos * i_Current_VOB_Duration_In_Seconds / 100);
 
             // Percent becomes seconds, then 100-nanosecond units (10,000,000 per second). The cast
             // to long comes before the multiply because the product overflows int past about 214
             // seconds. For example, 50 of a 1200 s chapter is 600 s, which gives 6,000,000,000.
-            m_Playback.Position = ((long)iCurrentTime1 * 10000 * 1000);
+            m_Playback.Position = ((long)iCurrentTime * 10000 * 1000);
 
 
 
@@ -1418,17 +1418,17 @@ namespace WindowsFormsApp1
 
 
 
-            // Stopped while the log is read so ticks cannot overlap. The value of b decides at the
-            // end whether polling resumes.
+            // Stopped while the log is read so ticks cannot overlap. The value of bKeepPolling decides
+            // at the end whether polling resumes.
             timerFFmpeg.Enabled = false;
 
             
           
 
-            bool b = true;
+            bool bKeepPolling = true;
 
 
-            string sFFMPeg_Window_Char_Interface = "";
+            string sFFmpeg_Output = "";
 
            
                 // The log may not exist yet right after the encoder starts, so the next tick tries
@@ -1455,7 +1455,7 @@ namespace WindowsFormsApp1
                             {
                                 // Lines are joined without separators. Only the "time=" search
                                 // below reads this text.
-                                sFFMPeg_Window_Char_Interface = sFFMPeg_Window_Char_Interface + sLine;
+                                sFFmpeg_Output = sFFmpeg_Output + sLine;
                             }
                         }
                     }
@@ -1464,7 +1464,7 @@ namespace WindowsFormsApp1
 
 
             // An empty log, as right after the encoder starts, is tried again on the next tick.
-            if (sFFMPeg_Window_Char_Interface.Length == 0)
+            if (sFFmpeg_Output.Length == 0)
             {
                 timerFFmpeg.Enabled = true;
                 return;
@@ -1480,16 +1480,16 @@ namespace WindowsFormsApp1
             while (istring_pos_index != -1)
             {
                 istring_pos_index_ini = istring_pos_index;
-                istring_pos_index = sFFMPeg_Window_Char_Interface.IndexOf("time=", istring_pos_index_ini + 1);
+                istring_pos_index = sFFmpeg_Output.IndexOf("time=", istring_pos_index_ini + 1);
             }
 
 
             // A last "time=" whose 8 characters are not all written yet waits for the next tick.
-            if (istring_pos_index_ini > 0 && istring_pos_index_ini + 13 <= sFFMPeg_Window_Char_Interface.Length)
+            if (istring_pos_index_ini > 0 && istring_pos_index_ini + 13 <= sFFmpeg_Output.Length)
             {
                 // The 8 characters after "time=" are read as hh:mm:ss, and any fraction after them
                 // is dropped.
-                string sTimeString = sFFMPeg_Window_Char_Interface.Substring(istring_pos_index_ini + 5, 8);
+                string sTimeString = sFFmpeg_Output.Substring(istring_pos_index_ini + 5, 8);
 
                 stimeaux = sTimeString;
 
@@ -1514,10 +1514,11 @@ namespace WindowsFormsApp1
 
                 int iperc = (int)f;
 
-                // A reading above 100 skips this tick but leaves b true, so polling goes on.
+                // A reading above 100 skips this tick but leaves bKeepPolling true, so polling goes
+                // on.
                 if (iperc > 100)
                 {
-                    timerFFmpeg.Enabled = b;
+                    timerFFmpeg.Enabled = bKeepPolling;
                     return;
                 }
 
@@ -1527,7 +1528,7 @@ namespace WindowsFormsApp1
                 // the output folder opens or the computer shuts down.
                 if (f >= 99.0)
                  {
-                    b = false;
+                    bKeepPolling = false;
 
                     progressBar1.Value = 0;
 
@@ -1563,7 +1564,7 @@ namespace WindowsFormsApp1
           
 
 
-            timerFFmpeg.Enabled = b;
+            timerFFmpeg.Enabled = bKeepPolling;
 
 
 
@@ -1578,16 +1579,16 @@ namespace WindowsFormsApp1
             string proxyexe = "exitwin.exe";
 
 
-            Process tproxy = new Process();
+            Process p = new Process();
 
-            tproxy.StartInfo.UseShellExecute = false;
-            tproxy.StartInfo.CreateNoWindow = true;
-            tproxy.StartInfo.FileName = proxyexe;
-            tproxy.StartInfo.Arguments = "S";
-            tproxy.Start();
+            p.StartInfo.UseShellExecute = false;
+            p.StartInfo.CreateNoWindow = true;
+            p.StartInfo.FileName = proxyexe;
+            p.StartInfo.Arguments = "S";
+            p.Start();
 
             
-            tproxy.Dispose();
+            p.Dispose();
 
         }
 
@@ -1846,13 +1847,13 @@ namespace WindowsFormsApp1
 
             // Current position in whole seconds, fractions dropped, formatted hh:mm:ss for the
             // frame grab.
-            int iCurrentTime1 = (int)((int)(int)(m_Playback.Position / 10000 / 1000));
+            int iCurrentTime = (int)((int)(int)(m_Playback.Position / 10000 / 1000));
 
 
 
-            int hours = iCurrentTime1 / 3600;
-            int minutes = ((iCurrentTime1 - (hours * 60 * 60)) / 60);
-            int seconds = iCurrentTime1 - (hours * 60 * 60) - (minutes * 60);
+            int hours = iCurrentTime / 3600;
+            int minutes = ((iCurrentTime - (hours * 60 * 60)) / 60);
+            int seconds = iCurrentTime - (hours * 60 * 60) - (minutes * 60);
 
 
             string formattedTime = String.Format("{0:00}:{1:00}:{2:00}", hours, minutes, seconds);
@@ -1860,7 +1861,7 @@ namespace WindowsFormsApp1
 
 
 
-            string sPathToThumbnail1 = Capture_Thumbnail(sPathToVideoSource, formattedTime);
+            string sPathToThumbnail = Capture_Thumbnail(sPathToVideoSource, formattedTime);
 
 
             // The snapshot file is named by date and time to the second.
@@ -1872,7 +1873,7 @@ namespace WindowsFormsApp1
             string s_Source_Destination_New_Frame_Image_Path = Path.Combine(s_Pictures_Folder, sDate);
 
 
-            using (Image imgFrame = Image.FromStream(File.OpenRead(sPathToThumbnail1))) using (FileStream fsFrame = File.Create(s_Source_Destination_New_Frame_Image_Path)) imgFrame.Save(fsFrame, imgFrame.RawFormat);
+            using (Image imgFrame = Image.FromStream(File.OpenRead(sPathToThumbnail))) using (FileStream fsFrame = File.Create(s_Source_Destination_New_Frame_Image_Path)) imgFrame.Save(fsFrame, imgFrame.RawFormat);
 
 
             OpenPicturesFolder();

@@ -92,12 +92,12 @@ namespace WindowsFormsApp1.Tests
                 Assert.EndsWith(".avi", sAvi);
                 Assert.Equal("mpeg4", Harness.Run("ffprobe", "-v error -select_streams v -show_entries stream=codec_tag_string,codec_name -of csv=p=0 '" + sAvi + "'").Split(',')[0]);
 
-                Harness.Get<ToolStripMenuItem>(form, "test1").PerformClick();
+                Harness.Get<ToolStripMenuItem>(form, "mP3Audiomp3ToolStripMenuItem").PerformClick();
                 string sMp3 = Harness.Rip(form);
                 Assert.EndsWith(".mp3", sMp3);
                 Assert.Contains("mp3|2", Harness.Probe(sMp3));
 
-                Harness.Get<ToolStripMenuItem>(form, "mOVQuickTimeMoviemovToolStripMenuItem").PerformClick();
+                Harness.Get<ToolStripMenuItem>(form, "fLACAudioflacToolStripMenuItem").PerformClick();
                 Harness.Get<ComboBox>(form, "comboBoxAudioChannels").Text = "Mono";
                 Harness.Get<ComboBox>(form, "comboBoxAudioSampleRate").Text = "22050";
                 string sFlac = Harness.Rip(form);
