@@ -949,8 +949,7 @@ namespace WindowsFormsApp1
             sCurrentDirectory = Directory.GetCurrentDirectory();
             sSelectImagePath = string.Format("{0}\\SelectImage.png", sCurrentDirectory);
 
-            String sTemp = Properties.Settings.Default.AppTitleBar;
-            this.Text = sTemp;
+            this.Text = Properties.Settings.Default.AppTitleBar;
             sText = "DVD RipR";
             this.Text = sText;
             String sVersion;
@@ -1030,7 +1029,7 @@ namespace WindowsFormsApp1
             for (int iSegment = 0; iSegment < arrayDVDSegments.Count(); iSegment++)
             {
                 DVDSegment item_DVDSegment;
-                item_DVDSegment = (DVDSegment)arrayDVDSegments.ElementAt(iSegment);
+                item_DVDSegment = arrayDVDSegments.ElementAt(iSegment);
 
                 for (int iVOB = 0; iVOB < item_DVDSegment.arrayVOB.Count(); iVOB++)
                 {
@@ -1183,13 +1182,11 @@ namespace WindowsFormsApp1
         /// </summary>
         public void ExecuteFFmpegToLogFile(string sCmd)
         {
-            string sTempBatFile = s_Proxyffmpeg_File;
             // UseShellExecute must be false for CreateNoWindow to take effect.
-            using (Process p = new Process { StartInfo = { UseShellExecute = false, CreateNoWindow = true, FileName = sTempBatFile, Arguments = sCmd } })
+            using (Process p = new Process { StartInfo = { UseShellExecute = false, CreateNoWindow = true, FileName = s_Proxyffmpeg_File, Arguments = sCmd } })
             {
                 p.Start();
                 p.WaitForExit();
-                int iReturnValue = p.ExitCode;
                 p.Dispose();
             }
         }
@@ -1257,11 +1254,9 @@ namespace WindowsFormsApp1
 
             // s_Thumbnails_Path is joined to the file name with no separator, so it must end in a
             // backslash.
-            String sThumbnailsPath = s_Thumbnails_Path;
-
             String sThumbnailPic;
 
-            sThumbnailPic = sThumbnailsPath;
+            sThumbnailPic = s_Thumbnails_Path;
             sThumbnailPic += "timestamp_";
             // The capture time, down to milliseconds, forms the file name, so successive captures
             // go to separate files rather than overwriting one another.

@@ -334,13 +334,12 @@ namespace WindowsFormsApp1
 
     
 
-                    string pictureButton = sPictureBoxText;
 
                     SizeF stringSize = new SizeF();
-                    stringSize = e.Graphics.MeasureString(pictureButton, myFont);
+                    stringSize = e.Graphics.MeasureString(sPictureBoxText, myFont);
                     // Centres the caption: with a 200 px wide box and 80 px of text, x = (200 -
                     // 80) / 2 = 60.
-                    e.Graphics.DrawString(pictureButton, myFont, Brushes.Black, (pictureBox1.Width - stringSize.Width) / 2, (pictureBox1.Height - stringSize.Height) / 2);
+                    e.Graphics.DrawString(sPictureBoxText, myFont, Brushes.Black, (pictureBox1.Width - stringSize.Width) / 2, (pictureBox1.Height - stringSize.Height) / 2);
                 }
             
         }

@@ -161,8 +161,7 @@ namespace WindowsFormsApp1
                                 {
                                     AudioStream x = new AudioStream();
                                     byte[] z = b.Skip(p).Take(8).ToArray();
-                                    int nb = (z[0] & 0b11100000) >> 5;
-                                    x.Audio_Mode = nb;
+                                    x.Audio_Mode = (z[0] & 0b11100000) >> 5;
                                     
                                     switch (x.Audio_Mode)
                                     {
@@ -312,7 +311,6 @@ namespace WindowsFormsApp1
 
         private void dataGridVOBs_RowStateChanged(object sender, DataGridViewRowStateChangedEventArgs e)
         {
-            var s = e.StateChanged;
             
         }
 

@@ -169,27 +169,17 @@ namespace WindowsFormsApp1
 
             // ElementAt throws when i_Current_Segment or i_Current_Chapter is out of range.
             Form1.DVDSegment DVDSegment1 = arrayDVDSegments.ElementAt(i_Current_Segment);
-            int i_Current_Chapter1 = i_Current_Chapter;
-            Form1.DVDVOB DVDVOB1 = DVDSegment1.arrayVOB.ElementAt(i_Current_Chapter1);
+            Form1.DVDVOB DVDVOB1 = DVDSegment1.arrayVOB.ElementAt(i_Current_Chapter);
 
 
             // Adds to a running total kept across calls.
             _u_Total_Time_VOBs = _u_Total_Time_VOBs + DVDVOB1.i_Duration_In_Seconds;
 
 
-            int iFormat = 0;
-
-            int iformatvideooutputotmat = 0;
-
-            
-
-            iformatvideooutputotmat = comboBoxVideoOutputFormat.SelectedIndex;
-
-
-                // The combo index is used directly as a VideoFormat value, so the combo's item
-                // order must match the enum order. A value without a case leaves the extension
-                // empty.
-                iFormat = iformatvideooutputotmat;
+            // The combo index is used directly as a VideoFormat value, so the combo's item
+            // order must match the enum order. A value without a case leaves the extension
+            // empty.
+            int iFormat = comboBoxVideoOutputFormat.SelectedIndex;
 
 
 
@@ -323,7 +313,7 @@ namespace WindowsFormsApp1
             string sBuffer;
             // Only format indices 0 to 8 get stream mapping, the watermark input and the video
             // options. Higher indices skip all of them.
-            if ((int)iFormat <= 8)
+            if (iFormat <= 8)
             {
 
                 
@@ -339,7 +329,7 @@ namespace WindowsFormsApp1
                     Image imgWatermark = Image.FromStream(new MemoryStream(File.ReadAllBytes(sSelectImagePath)));
 
 
-                    float fRelationWatermark = (float)imgWatermark.Width / (float)imgWatermark.Height;
+                    float fRelationWatermark = (float)imgWatermark.Width / imgWatermark.Height;
 
 
                     // Width is the chosen percentage of the thumbnail width, and height keeps the
@@ -449,7 +439,7 @@ namespace WindowsFormsApp1
                         // re-encoding.
                         if (iindexsubtitleselected > 0)
                         {
-                            if ((int)iFormat == 4)
+                            if (iFormat == 4)
                             {
 
                                 Form1.SubtitleStream SubtitleStream1 = DVDSegment1.arraySubtitleStream.ElementAt(iindexsubtitleselected - 1);
@@ -493,7 +483,7 @@ namespace WindowsFormsApp1
                     {
                         sBuffer = " -s ";
                         sCommand = sCommand + sBuffer;
-                        sBuffer = "" + comboBoxVideoResolution.Items[(int)iindex].ToString();
+                        sBuffer = comboBoxVideoResolution.Items[iindex].ToString();
                         sCommand = sCommand + sBuffer;
                     }
 
@@ -503,7 +493,7 @@ namespace WindowsFormsApp1
                     {
                         sBuffer = " -b:v ";
                         sCommand = sCommand + sBuffer;
-                        sBuffer = "" + comboBoxVideoBitrate.Items[(int)iindex].ToString();
+                        sBuffer = comboBoxVideoBitrate.Items[iindex].ToString();
 
                         sCommand = sCommand + sBuffer;
                     }
@@ -514,7 +504,7 @@ namespace WindowsFormsApp1
                     if (iindex > 0)
                     {
                         // DivX and XviD both use the libxvid encoder.
-                        switch ((int)iindex)
+                        switch (iindex)
                         {
                             case (int)VideoEncoder.veDivX:
                                 sBuffer = " -vcodec ";
@@ -564,7 +554,7 @@ namespace WindowsFormsApp1
                     {
                         sBuffer = " -r ";
                         sCommand = sCommand + sBuffer;
-                        sBuffer = comboBoxVideoFrameRate.Items[(int)iindex].ToString();
+                        sBuffer = comboBoxVideoFrameRate.Items[iindex].ToString();
                         sCommand = sCommand + sBuffer;
                     }
 
@@ -573,7 +563,7 @@ namespace WindowsFormsApp1
                     {
                         sBuffer = " -aspect ";
                         sCommand = sCommand + sBuffer;
-                        sBuffer = comboBoxVideoAspectRatio.Items[(int)iindex].ToString();
+                        sBuffer = comboBoxVideoAspectRatio.Items[iindex].ToString();
                         sCommand = sCommand + sBuffer;
                     }
 
@@ -582,7 +572,7 @@ namespace WindowsFormsApp1
                     if (iindex > 0)
                     {
                 
-                        switch ((int)iindex)
+                        switch (iindex)
                         {
                             // The video norm changes only the audio tempo through atempo, and no
                             // frame-rate option is added here.
@@ -681,7 +671,7 @@ namespace WindowsFormsApp1
                 {
                     sBuffer = " -b:a ";
                     sCommand = sCommand + sBuffer;
-                    sBuffer = "" + comboBoxAudioBitRate.Items[(int)iindex].ToString();
+                    sBuffer = comboBoxAudioBitRate.Items[iindex].ToString();
                     sCommand = sCommand + sBuffer;
                 }
 
@@ -689,7 +679,7 @@ namespace WindowsFormsApp1
             iindex = comboBoxAudioEncoder.SelectedIndex;
                 if (iindex > 0)
                 {
-                    switch ((int)iindex)
+                    switch (iindex)
                     {
                         // AAC uses -c:a while the rest use -acodec. ffmpeg takes both as the audio
                         // codec option.
@@ -731,7 +721,7 @@ namespace WindowsFormsApp1
                 {
                     sBuffer = " -ar ";
                     sCommand = sCommand + sBuffer;
-                    sBuffer = "" + comboBoxAudioSampleRate.Items[(int)iindex].ToString();
+                    sBuffer = comboBoxAudioSampleRate.Items[iindex].ToString();
                     sCommand = sCommand + sBuffer;
                 }
 
@@ -740,12 +730,11 @@ namespace WindowsFormsApp1
             iindex = comboBoxAudioVolume.SelectedIndex;
                 if (iindex > 0)
                 {
-                    sBuffer = "" + comboBoxAudioVolume.Items[(int)iindex].ToString();
+                    sBuffer = comboBoxAudioVolume.Items[iindex].ToString();
 
                     // The chosen item becomes the volume filter value. For example, an item "1.5"
                     // gives volume=1.5.
-                    string sBuffer1 = string.Format("volume={0}", sBuffer);
-                    sBuffer = sBuffer1;
+                    sBuffer = string.Format("volume={0}", sBuffer);
                     // A second -af would replace the norm's atempo filter, so the volume joins
                     // that filter's chain when there is one.
                     int iTempo = sCommand.IndexOf(" atempo=");
@@ -764,7 +753,7 @@ namespace WindowsFormsApp1
 
 
 
-            if ((int)iFormat <= 8)
+            if (iFormat <= 8)
                 {
 
 
@@ -1056,11 +1045,6 @@ namespace WindowsFormsApp1
 
            
 
-            string proxyffmpegexe = s_Proxyffmpeg_File;
-
-
-
-
             Process ffprocess1 = new Process();
 
            
@@ -1069,7 +1053,7 @@ namespace WindowsFormsApp1
 
             ffprocess1.StartInfo.UseShellExecute = false;
             ffprocess1.StartInfo.CreateNoWindow = true;
-            ffprocess1.StartInfo.FileName = proxyffmpegexe;
+            ffprocess1.StartInfo.FileName = s_Proxyffmpeg_File;
             ffprocess1.StartInfo.Arguments = sCmd;
             ffprocess1.Start();
 
@@ -1396,7 +1380,7 @@ namespace WindowsFormsApp1
             timerCurrentTime.Enabled = false;
 
            
-            int iCurrentTime = (int)(dvdPosition1.ipos * i_Current_VOB_Duration_In_Seconds / 100);
+            int iCurrentTime = dvdPosition1.ipos * i_Current_VOB_Duration_In_Seconds / 100;
 
             // Percent becomes seconds, then 100-nanosecond units (10,000,000 per second). The cast
             // to long comes before the multiply because the product overflows int past about 214
@@ -1576,14 +1560,11 @@ namespace WindowsFormsApp1
         /// </summary>
         private void ShutdownComputer()
         {
-            string proxyexe = "exitwin.exe";
-
-
             Process p = new Process();
 
             p.StartInfo.UseShellExecute = false;
             p.StartInfo.CreateNoWindow = true;
-            p.StartInfo.FileName = proxyexe;
+            p.StartInfo.FileName = "exitwin.exe";
             p.StartInfo.Arguments = "S";
             p.Start();
 
@@ -1847,7 +1828,7 @@ namespace WindowsFormsApp1
 
             // Current position in whole seconds, fractions dropped, formatted hh:mm:ss for the
             // frame grab.
-            int iCurrentTime = (int)((int)(int)(m_Playback.Position / 10000 / 1000));
+            int iCurrentTime = (int)(m_Playback.Position / 10000 / 1000);
 
 
 

@@ -35,12 +35,12 @@ namespace WindowsFormsApp1
             {
                 // The Scene draws into pbView. The playback object below uses the same control, so
                 // the two stay on one surface.
-                this.m_Scene = new Scene((Control)this.pbView);
+                this.m_Scene = new Scene(this.pbView);
             }
             // Shares the Scene's Direct3D device rather than creating its own. This is why the
             // Scene has to be built first.
-            this.m_Playback = new VMR9.DSFilePlaybackVMR9((SlimDX.Direct3D9.Device)this.m_Scene.Direct3DDevice);
-            this.m_Playback.VideoControl = (Control)this.pbView;
+            this.m_Playback = new VMR9.DSFilePlaybackVMR9(this.m_Scene.Direct3DDevice);
+            this.m_Playback.VideoControl = this.pbView;
             ((VMR9.DSFilePlaybackVMR9)this.m_Playback).OnSurfaceReady += new VMR9.SurfaceReadyHandler(this.m_Scene.OnSurfaceReady);
 
 
