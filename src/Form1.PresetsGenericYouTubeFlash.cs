@@ -12,66 +12,67 @@ namespace WindowsFormsApp1
         #region Extra
 
         /// <summary>
-        /// These format-only handlers select comboBoxVideoOutputFormat by fixed item position. They
-        /// change only that box and assign no m_ field, so every other setting stays as the user
-        /// left it. WinForms throws ArgumentOutOfRangeException when SelectedIndex is at or beyond
-        /// the item count, so the box needs at least 15 items for the largest index used here, 14.
+        /// These format-only handlers select comboBoxVideoOutputFormat by a VideoFormat value's item
+        /// position. They change only that box and assign no m_ field, so every other setting stays
+        /// as the user left it. WinForms throws ArgumentOutOfRangeException when SelectedIndex is at
+        /// or beyond the item count, so the box needs at least 15 items for the largest value used
+        /// here, vfAAC (14).
         /// </summary>
         private void toolStripMenuItem6_Click(object sender, EventArgs e)
         {
-            comboBoxVideoOutputFormat.SelectedIndex = 5;
+            comboBoxVideoOutputFormat.SelectedIndex = (int)VideoFormat.vfMOV;
         }
 
         private void toolStripMenuItem7_Click(object sender, EventArgs e)
         {
-            comboBoxVideoOutputFormat.SelectedIndex = 1;
+            comboBoxVideoOutputFormat.SelectedIndex = (int)VideoFormat.vfMPG;
         }
 
         private void toolStripMenuItem8_Click(object sender, EventArgs e)
         {
-            comboBoxVideoOutputFormat.SelectedIndex = 6;
+            comboBoxVideoOutputFormat.SelectedIndex = (int)VideoFormat.vfFLV;
 
         }
 
         private void mP3Audiomp3ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            comboBoxVideoOutputFormat.SelectedIndex = 8;
+            comboBoxVideoOutputFormat.SelectedIndex = (int)VideoFormat.vfMP3;
 
         }
 
         private void oGGVideooggToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            comboBoxVideoOutputFormat.SelectedIndex = 7;
+            comboBoxVideoOutputFormat.SelectedIndex = (int)VideoFormat.vfOGG;
         }
 
         private void m4AAudiom4aToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            comboBoxVideoOutputFormat.SelectedIndex = 9;
+            comboBoxVideoOutputFormat.SelectedIndex = (int)VideoFormat.vfM4A;
         }
 
         private void cAFAudiocafToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            comboBoxVideoOutputFormat.SelectedIndex = 10;
+            comboBoxVideoOutputFormat.SelectedIndex = (int)VideoFormat.vfCAF;
         }
 
         private void aIFAudioaifToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            comboBoxVideoOutputFormat.SelectedIndex = 11;
+            comboBoxVideoOutputFormat.SelectedIndex = (int)VideoFormat.vfAIF;
         }
 
         private void fLACAudioflacToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            comboBoxVideoOutputFormat.SelectedIndex = 12;
+            comboBoxVideoOutputFormat.SelectedIndex = (int)VideoFormat.vfFLAC;
         }
 
         private void wAVAudiowavToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            comboBoxVideoOutputFormat.SelectedIndex = 13;
+            comboBoxVideoOutputFormat.SelectedIndex = (int)VideoFormat.vfWAV;
         }
 
         private void aACAudioaacToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            comboBoxVideoOutputFormat.SelectedIndex = 14;
+            comboBoxVideoOutputFormat.SelectedIndex = (int)VideoFormat.vfAAC;
         }
 
         /// <summary>

@@ -311,9 +311,9 @@ namespace WindowsFormsApp1
 
 
             string sBuffer;
-            // Only format indices 0 to 8 get stream mapping, the watermark input and the video
-            // options. Higher indices skip all of them.
-            if (iFormat <= 8)
+            // Only the formats up to MP3 get stream mapping, the watermark input and the video
+            // options. The audio formats after it skip all of them.
+            if (iFormat <= (int)VideoFormat.vfMP3)
             {
 
                 
@@ -435,11 +435,11 @@ namespace WindowsFormsApp1
                 int iindexsubtitleselected = comboBoxSubtitle.SelectedIndex;
 
                         // Subtitle item 0 is the no-subtitle entry, so item n maps to stream n-1.
-                        // Subtitles are added only for format index 4, and they are copied without
+                        // Subtitles are added only for MKV, and they are copied without
                         // re-encoding.
                         if (iindexsubtitleselected > 0)
                         {
-                            if (iFormat == 4)
+                            if (iFormat == (int)VideoFormat.vfMKV)
                             {
 
                                 Form1.SubtitleStream SubtitleStream1 = DVDSegment1.arraySubtitleStream.ElementAt(iindexsubtitleselected - 1);
@@ -474,7 +474,7 @@ namespace WindowsFormsApp1
                 sCommand = sCommand + sBuffer;
                 
 
-                if ((iFormat <= 8))
+                if ((iFormat <= (int)VideoFormat.vfMP3))
                 {
                     iindex = comboBoxVideoResolution.SelectedIndex;
                     // In this and the combos below, index 0 keeps ffmpeg's default and adds no
@@ -753,7 +753,7 @@ namespace WindowsFormsApp1
 
 
 
-            if (iFormat <= 8)
+            if (iFormat <= (int)VideoFormat.vfMP3)
                 {
 
 
@@ -1890,22 +1890,22 @@ namespace WindowsFormsApp1
         private void toolStripMenuItem2_Click(object sender, EventArgs e)
         {
             // Presets only pick an output format index, and every other setting stays as it was.
-            comboBoxVideoOutputFormat.SelectedIndex = 0;
+            comboBoxVideoOutputFormat.SelectedIndex = (int)VideoFormat.vfAVI;
         }
 
         private void toolStripMenuItem3_Click(object sender, EventArgs e)
         {
-            comboBoxVideoOutputFormat.SelectedIndex = 2;
+            comboBoxVideoOutputFormat.SelectedIndex = (int)VideoFormat.vfMP4;
         }
 
         private void toolStripMenuItem4_Click(object sender, EventArgs e)
         {
-            comboBoxVideoOutputFormat.SelectedIndex = 3;
+            comboBoxVideoOutputFormat.SelectedIndex = (int)VideoFormat.vfWMV;
         }
 
         private void toolStripMenuItem5_Click(object sender, EventArgs e)
         {
-            comboBoxVideoOutputFormat.SelectedIndex = 4;
+            comboBoxVideoOutputFormat.SelectedIndex = (int)VideoFormat.vfMKV;
         }
     }
 }
