@@ -154,10 +154,10 @@ namespace WindowsFormsApp1
                                 byte[] b = File.ReadAllBytes(sIFOFile);
                                 // The audio count is two bytes at offset 514. Entries of 8 bytes
                                 // each follow from offset 516.
-                                byte[] b_AudioStreamCount = b.Skip(514).Take(2).ToArray();
-                                int i_Audio_Stream_Count = b_AudioStreamCount[0] * 10 + b_AudioStreamCount[1];
+                                byte[] b_StreamCount = b.Skip(514).Take(2).ToArray();
+                                int i_Stream_Count = b_StreamCount[0] * 10 + b_StreamCount[1];
                                 int p = 516;
-                                for (int q = 0; q < i_Audio_Stream_Count; q++)
+                                for (int q = 0; q < i_Stream_Count; q++)
                                 {
                                     AudioStream x = new AudioStream();
                                     byte[] z = b.Skip(p).Take(8).ToArray();
@@ -232,10 +232,10 @@ namespace WindowsFormsApp1
                                 }
                                 // The subtitle count is two bytes at offset 596. Entries of 6
                                 // bytes each follow from offset 598.
-                                b_AudioStreamCount = b.Skip(596).Take(2).ToArray();
-                                i_Audio_Stream_Count = b_AudioStreamCount[0] * 10 + b_AudioStreamCount[1];
+                                b_StreamCount = b.Skip(596).Take(2).ToArray();
+                                i_Stream_Count = b_StreamCount[0] * 10 + b_StreamCount[1];
                                 p = 598;
-                                for (int q = 0; q < i_Audio_Stream_Count; q++)
+                                for (int q = 0; q < i_Stream_Count; q++)
                                 {
                                     SubtitleStream x = new SubtitleStream();
                                     x.ID = 0xbd;
